@@ -1,0 +1,27 @@
+using MongoDB.Driver;
+using Dalsalix.AppSuite.Common;
+using Dalsalix.AppSuite.Common.Configs;
+using Dalsalix.AppSuite.Common.Repositories;
+
+namespace Dalsalix.AppSuite.Repositories
+{
+    /// <summary>
+    /// Insert has no body, so events passed to it are not stored.
+    /// </summary>
+    public class EventRepository : IEventRepository
+    {
+        private readonly IMongoDatabase dataContext;
+
+        public EventRepository(string databaseName)
+        {
+            var client = new MongoClient(((MergedWebConfigs)GlobalConfigs.AppSettings).MongoDbConnectionString);
+            // Each instance opens its own client to the database named by the caller.
+            dataContext = client.GetDatabase(databaseName);
+        }
+
+        public void Insert(Event commandEvent)
+        {
+
+        }
+    }
+}

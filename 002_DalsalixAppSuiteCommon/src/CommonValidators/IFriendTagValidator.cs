@@ -1,0 +1,13 @@
+using FluentValidation.Results;
+using Dalsalix.Ecap.Entity.Interfaces;
+
+namespace Dalsalix.AppSuite.Common.CommonValidators
+{
+    /// <summary>
+    /// Adds no members; subclasses must still implement IsSatisfiedby from ITagSpecificValidator.
+    /// </summary>
+    public abstract class IFriendTagValidator : ITagSpecificValidator
+    {
+        
+    }
+}

@@ -1,0 +1,10 @@
+using Dalsalix.AppSuite.Common.Configs;
+
+namespace Dalsalix.AppSuite.Common
+{
+    public class DataFilter
+    {
+        public string PropertyName { get; set; }
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dalsalix.AppSuite.Common
+{
+    public class GetStudentQuery
+    {
+        public string StudentID { get; set; }
+    }
+}

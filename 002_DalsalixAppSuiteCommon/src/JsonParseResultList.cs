@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Dalsalix.AppSuite.Common
+{
+    public class JsonParseResultList
+    {
+        private List<JsonParseResult> ResultList { get; set; }
+    }
+}

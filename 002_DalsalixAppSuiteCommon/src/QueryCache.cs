@@ -1,0 +1,17 @@
+using System;
+
+namespace Dalsalix.AppSuite.Common
+{
+    public class QueryCache
+    {
+        public QueryCache(Type queryType, Type responseType, object query, object response, string tenantID)
+        {
+            this.QueryKey = HashUtlity.GetHash(query);
+        }
+        public Object Query { get; set; }
+        public string QueryKey { get; set; }
+        public Type QueryType { get; set; }
+        public Object Response { get; set; }
+        public Type ResponseType { get; set; }        
+    }
+}

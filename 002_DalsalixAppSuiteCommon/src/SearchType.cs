@@ -1,0 +1,13 @@
+namespace Dalsalix.AppSuite.Common
+{
+    /// <summary>
+    /// How search text is matched: by word, by phrase or by regex.
+    /// </summary>
+    public enum SearchType
+    {
+        WordSearch,
+        PhraseSearch,
+        RegexSearch
+
+    }
+}

@@ -1,0 +1,7 @@
+using Dalsalix.AppSuite.Common.CommonValidators;
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+    public abstract class ICollaboratorOfJam : ITagSpecificValidator
+    {
+    }
+}

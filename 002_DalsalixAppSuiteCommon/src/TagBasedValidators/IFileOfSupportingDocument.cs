@@ -1,0 +1,9 @@
+using Dalsalix.AppSuite.Common.CommonValidators;
+
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+    /// <summary>
+    /// Base type for this validator, letting callers depend on the abstraction.
+    /// </summary>
+    public abstract class IFileOfSupportingDocument : ITagSpecificValidator { }
+}

@@ -1,0 +1,13 @@
+using Dalsalix.AppSuite.Common.CommonValidators;
+using Dalsalix.AppSuite.Common.Repositories;
+using Dalsalix.AppSuite.DataDefination.Core;
+
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+    /// <summary>
+    /// Tag base type implemented by IsAuthorisedSignatory; it adds no members.
+    /// </summary>
+    public abstract class IIsAuthorisedSignatory : ITagSpecificValidator
+    {
+    }
+}

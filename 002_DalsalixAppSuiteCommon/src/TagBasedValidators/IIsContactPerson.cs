@@ -1,0 +1,10 @@
+using Dalsalix.AppSuite.Common.CommonValidators;
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+   /// <summary>
+   /// Tag base type for contact person validators; it adds no members.
+   /// </summary>
+   public abstract class IIsContactPerson : ITagSpecificValidator
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using Dalsalix.AppSuite.Common.Repositories;
+using Dalsalix.AppSuite.DataDefination.Core;
+using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
+using Dalsalix.AppSuite.Logger;
+using FluentValidation;
+using FluentValidation.Results;
+using Dalsalix.AppSuite.Common.TagBasedValidators;
+using Dalsalix.AppSuite.DataDefination.Core.IEntityFactory;
+using Dalsalix.AppSuite.Common.CommonValidators;
+using Dalsalix.AppSuite.DataDefination.CoreDD.IEntityFactoryDD;
+
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+    /// <summary>
+    /// Marker base for this tag. It defines no rules, leaving every check to derived validators.
+    /// </summary>
+    public abstract class IOwnerOfPRIVALIOWrokflow : ITagSpecificValidator
+    {
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+    public abstract class IProfileImageOfUser : Dalsalix.AppSuite.Common.CommonValidators.ITagSpecificValidator
+    {
+    }
+}

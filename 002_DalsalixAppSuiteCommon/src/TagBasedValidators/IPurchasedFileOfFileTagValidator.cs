@@ -1,0 +1,16 @@
+using Dalsalix.AppSuite.DataDefination.Core;
+using Dalsalix.AppSuite.DataDefination.Core.MetaDatas;
+using System.Linq.Expressions;
+using FluentValidation;
+using Dalsalix.AppSuite.Common.CommonValidators;
+using FluentValidation.Results;
+
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+	/// <summary>
+	/// Abstract base that lets the Purchased-File-Of-File validator be resolved by type.
+	/// </summary>
+	public abstract class IPurchasedFileOfFileTagValidator : ITagSpecificValidator
+    {
+    }
+}

@@ -1,0 +1,57 @@
+using FluentValidation;
+using FluentValidation.Results;
+using Dalsalix.AppSuite.Logger;
+using Dalsalix.AppSuite.Logger.DependencyResolution;
+using System.Reflection;
+using System.Collections.Generic;
+using Dalsalix.AppSuite.Common.CommonValidators;
+using Dalsalix.AppSuite.DataDefination.Core;
+using Dalsalix.AppSuite.Common.Attributes;
+using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
+using Dalsalix.AppSuite.Common.Repositories;
+using Dalsalix.AppSuite.DataDefination.Core.Tags;
+namespace Dalsalix.AppSuite.Common.TagBasedValidators
+{
+    public class IsASocialShareContent : IIsASocialShareContent
+    {
+        private readonly IValidationRepository validationRepository;
+
+        private readonly IECAPLogger ecapLogger;
+
+        private readonly ISiteToken siteToken;
+
+
+        public IsASocialShareContent(IValidationRepository validationRepository, IECAPLogger ecapLogger, ISiteToken siteToken)
+        {
+
+            this.validationRepository = validationRepository;
+
+            this.ecapLogger = ecapLogger;
+
+            this.siteToken = siteToken;
+
+
+            this.ecapLogger.CreateInfoLog(this.GetType(), MethodInfo.GetCurrentMethod(), new Dictionary<string, object> { { "validationRepository-not-null", validationRepository != null } }, "");
+
+            When(model => model.GetType() == typeof(Connection), () =>
+            {
+                RuleFor(model => ((Connection)model).ParentEntityID).Cascade(FluentValidation.CascadeMode.StopOnFirstFailure).Must(SocialShareContentIsCreatedByLoginUser).WithMessage("You can not share it");
+
+            });
+        }
+
+        private bool SocialShareContentIsCreatedByLoginUser(IEntity arg1, string arg2)
+        {
+            if (this.siteToken.UserId != null)
+                return true;
+            return false;
+        }
+        public override FluentValidation.Results.ValidationResult IsSatisfiedby(IEntity entity)
+        {
+            this.ecapLogger.CreateInfoLog(this.GetType(), MethodInfo.GetCurrentMethod(), new Dictionary<string, object> { { entity.GetVariableName(() => entity), entity }, { siteToken.GetVariableName(() => siteToken), this.siteToken } }, "Executed,Checking Sitetoken...!!!");
+
+            return base.Validate(entity);
+        }
+    }
+
+}

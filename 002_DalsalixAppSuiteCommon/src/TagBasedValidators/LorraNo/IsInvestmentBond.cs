@@ -1,0 +1,3 @@
+namespace Dalsalix.AppSuite.Common.TagBasedValidators.LorraNo
+{
+}

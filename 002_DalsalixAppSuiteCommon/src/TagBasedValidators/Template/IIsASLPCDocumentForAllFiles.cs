@@ -1,0 +1,20 @@
+using Dalsalix.AppSuite.Common.CommonValidators;
+
+namespace Dalsalix.AppSuite.Common.TagBasedValidators.Template
+{
+    /// <summary>
+    /// Write a tag-based validator specific for Template service in "Template" dll project
+    /// The validator class should be named using convention of this class, for example,
+    /// "{ValidatorEntityType}IsCoolForAsia.cs"
+    /// </summary>
+    /// <example>Eg. IsUserCoolForAsia.cs, IsCustomPageCoolForEurope.cs, IsPlantCoolForUsa.cs</example>
+    public abstract class IIsASLPCDocumentForAllFiles : ITagSpecificValidator
+    {
+        /// <summary>
+        /// Base type that IsASLPCDocumentForAllFiles derives from; it adds no rules.
+        /// </summary>
+        protected IIsASLPCDocumentForAllFiles()
+        {
+        }
+    }
+}

@@ -1,0 +1,658 @@
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Ecap.Entities.PrimaryEntities.Sc.Cms;
+using Dalsalix.Ecap.Entities.PrimaryEntities.Sc.Dap;
+using System;
+
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
+{
+    public partial class ApplicationProcess : IEntity, IWorkflowEntity
+    {
+        /// <summary>
+        /// This partial holds only automatic properties, so no rule is enforced here: any string,
+        /// including null or empty, can be stored in any field. With the MongoDB.Bson default class
+        /// map, each property name becomes the stored element name. Renaming a property therefore
+        /// stops existing documents from filling it unless a mapping is added elsewhere.
+        /// </summary>
+        public string PCFirstISINNumberAddAnother { get; set; }
+   
+        /// <summary>
+        /// The numbered ISIN groups (2, 3) are separate flat properties, not a list. A fourth entry
+        /// needs new properties and matching mapping and UI changes; nothing here caps or orders
+        /// the entries.
+        /// </summary>
+        public string PCFirstISINNumber2 { get; set; }
+   
+        public string PCFirstISINName2 { get; set; }
+   
+        public string PCFirstISINType2 { get; set; }
+       
+        /// <summary>
+        /// Percentages in this class are strings, so no numeric range or total is checked here. For
+        /// example, "60" and "50" across two ISIN rows are accepted even though they sum to 110.
+        /// </summary>
+        public string PCFirstISINPercentage2 { get; set; }
+    
+        public string PCFirstISINNumberAddAnother2 { get; set; }
+   
+        public string PCFirstISINNumber3 { get; set; }
+   
+        public string PCFirstISINName3 { get; set; }
+    
+        public string PCFirstISINType3 { get; set; }
+    
+        public string PCFirstISINPercentage3 { get; set; }
+    
+        public string PChoiceTheChosenInvestmentStrategy { get; set; }
+    
+        public string GPHPRIPSKID { get; set; }
+   
+        public string PEsurnameBeneficial2 { get; set; }
+   
+        public string PEfirstNameBeneficial2 { get; set; }
+    
+        public string PEStreetNameOrNumberBeneficial2 { get; set; }
+   
+        public string PEPostCodeAndTownBeneficial2 { get; set; }
+   
+        public string PEcountryBeneficial2 { get; set; }
+   
+        /// <summary>
+        /// This string and the DateTime below are stored independently. Setting one never updates
+        /// the other, so readers must agree on which one they use.
+        /// </summary>
+        public string PEdateOfBirthIncorporationBeneficial2 { get; set; }
+
+        /// <summary>
+        /// A non-nullable DateTime defaults to DateTime.MinValue when never set, so an empty date
+        /// cannot be told apart from that value. MongoDB.Bson stores DateTime in UTC by default, so
+        /// a local date can come back shifted to a different calendar day.
+        /// </summary>
+        public System.DateTime PEDateOfBirthOrIncorporationBeneficial2 { get; set; }
+  
+        public string PEparticipationPercentageBeneficial2 { get; set; }
+  
+        public string PErelationshipToPolicyholderBeneficial2 { get; set; }
+    
+        /// <summary>
+        /// Both this flag and PHRIsConfirmationUnsuitability are plain bools that default to false.
+        /// Nothing here stops both being true at once, and false cannot be told apart from "not
+        /// answered".
+        /// </summary>
+        public bool PHRIsConfirmationSuitability { get; set; }
+    
+        public bool PHRIsConfirmationUnsuitability { get; set; }
+ 
+        public string ToPersueTheInvestment { get; set; }
+
+        public string PEIban { get; set; }
+
+        public string PEIban2 { get; set; }
+
+        public string SLPolicyholderWorksinFinancial { get; set; }
+    
+        /// <summary>
+        /// These per-reason flags are independent bools. Any combination, including none, can be
+        /// stored alongside the two flags above.
+        /// </summary>
+        public bool PHRConfirmationSuitabilityUnsuitableRisk { get; set; }
+    
+        public bool PHRConfirmationSuitabilityUnsuitableType { get; set; }
+    
+        public bool PHRConfirmationSuitabilityUnsuitablePurpose { get; set; }
+    
+        public bool PHRConfirmationSuitabilityUnsuitableFrequency { get; set; }
+    
+        public bool PHRConfirmationSuitabilityUnsuitableRadioSize { get; set; }
+    
+        public bool PHRConfirmationSuitabilityUnsuitableSizeOther { get; set; }
+
+        /// <summary>
+        /// Include and exclude are separate flags, so both or neither may be set; the single
+        /// Exclude row below is kept whichever is true.
+        /// </summary>
+        public bool PCFirstIsinExclude { get; set; }
+   
+        public bool PCFirstIsinInclude { get; set; }
+   
+        public string PCFirstISINPercentageExclude { get; set; }
+   
+        public string PCFirstISINNameExclude { get; set; }
+   
+        public string PCFirstISINNumberExclude { get; set; }
+
+        /// <summary>
+        /// Each Is...Percentage flag is stored apart from any value field. Clearing a flag leaves
+        /// its value, such as PEInsuranceSharesPercentage, in place.
+        /// </summary>
+        public bool IsPERealStatePercentage { get; set; }
+
+        public bool IsPEsecuritiePercentage { get; set; }
+
+        public bool IsPEOthersPercentageValue { get; set; }
+
+        public bool IsPEInsuranceSharesPercentage { get; set; }
+
+        public string PEInsuranceSharesPercentage { get; set; }
+
+        public string CorrespondenceAddressOccupation { get; set; }
+
+        public string CorrespondenceAddressOccupation2nd { get; set; }
+
+        public string CorrespondenceAddressOccupation3rd { get; set; }
+
+        public string CorrespondenceAddressOccupation4th { get; set; }
+
+        public bool PEOtherTransfer { get; set; }
+
+        public string IfDonor2 { get; set; }
+
+        public string IfDonor3 { get; set; }
+
+        public string IfDonor4 { get; set; }
+
+        /// <summary>
+        /// Each fund choice pairs a bool with a string value. The value is kept even when the bool
+        /// is false, so readers should check the bool first.
+        /// </summary>
+        public bool PChoiceDiversifiedFund14 { get; set; }
+
+        public string PChoiceDiversifiedFundValue14 { get; set; }
+
+
+        public bool PChoiceEquitiesFund24 { get; set; }
+
+        public string PChoiceEquitiesFundValue24 { get; set; }
+
+
+        public bool PChoiceEquitiesFund25 { get; set; }
+
+        public string PChoiceEquitiesFundValue25 { get; set; }
+
+
+        public bool PChoiceEquitiesFund26 { get; set; }
+
+        public string PChoiceEquitiesFundValue26 { get; set; }
+
+
+        public bool PChoiceEquitiesFund27 { get; set; }
+
+        public string PChoiceEquitiesFundValue27 { get; set; }
+
+
+        public bool PChoiceEquitiesFund28 { get; set; }
+
+        public string PChoiceEquitiesFundValue28 { get; set; }
+
+        /// <summary>
+        /// Each intermediary fee is held twice: as a double, which defaults to 0 when unset, and as
+        /// a free-text string. An unset fee and a fee of exactly 0 look the same in the double. The
+        /// two forms are never synchronised here; for example, 1.5 and "2" can coexist.
+        /// </summary>
+        public double NIntermediaryInitialOnTheContract { get; set; }
+
+        public string NIntermediaryInitialOnTheContractValue { get; set; }
+
+        public double NIntermediaryInitialDedicatedFunds { get; set; }
+
+        public string NIntermediaryInitialDedicatedFundsValue { get; set; }
+
+        public double NIntermediaryInitialExternalFunds { get; set; }
+
+        public string NIntermediaryInitialExternalFundsValue { get; set; }
+
+        public double NIntermediaryInitialInternalCollectiveInsuranceFunds { get; set; }
+
+        public string NIntermediaryInitialInternalCollectiveInsuranceFundsValue { get; set; }
+
+        public double NIntermediaryOnTheContract { get; set; }
+
+        public string NIntermediaryOnTheContractValue { get; set; }
+
+        public double NIntermediaryDedicatedFunds { get; set; }
+
+        public string NIntermediaryDedicatedFundsValue { get; set; }
+
+        public double NIntermediaryExternalFunds { get; set; }
+
+        public string NIntermediaryExternalFundsValue { get; set; }
+
+        public double NIntermediaryInternalCollectiveInsuranceFunds { get; set; }
+
+        public string NIntermediaryInternalCollectiveInsuranceFundsValue { get; set; }
+
+
+        /// <summary>
+        /// Mobile numbers are free-text strings, with no format or length check in this class.
+        /// </summary>
+        public string Mobile { get; set; }
+
+
+        //second
+
+        public string Mobile2nd { get; set; }
+
+        public string Mobile3rd { get; set; }
+
+        public string Mobile4th { get; set; }
+
+        public string PERelationshipToThePolicyholder { get; set; }
+
+        public string PEOtherTransferValue { get; set; }
+
+        public string PAFinancialManagerContactPersonMobile { get; set; }
+
+        public string PACustodianBankContactPersonMobile { get; set; }
+
+        public string PHAMobile { get; set; }
+
+        /// <summary>
+        /// These "Other" fields sit beside a country or nationality field elsewhere. Nothing here
+        /// clears them when that field changes, so stale text can remain.
+        /// </summary>
+        public string LIOtherCountry { get; set; }
+        public string LIOtherNationality { get; set; }
+        public string LIOtherCountry2nd { get; set; }
+        public string LIOtherNationality2nd { get; set; }
+        public string LIOtherCountry3rd { get; set; }
+        public string LIOtherNationality3rd { get; set; }
+        public string LIOtherCountry4th { get; set; }
+        public string LIOtherNationality4th { get; set; }
+        public string BCOtherCountry { get; set; }
+        public string BCOtherCountry2nd { get; set; }
+        public string BCOtherCountry3rd { get; set; }
+        public string BCOtherCountry4th { get; set; }
+        public bool IsFirstNameNotApplicable { get; set; }
+        public string PENameAndCountryOfEstablishmentOfBank { get; set; }
+
+        /// <summary>
+        /// The Add...ControllingPerson fields are strings, not bools, so whatever value marks "yes"
+        /// is decided by the code that reads them. The CP3 and CP4 fields are kept even when that
+        /// marker says no.
+        /// </summary>
+        public string CrcAeolAddThirdControllingPerson { get; set;  }
+        public string CrcAeolCP3FirstName { get; set;  }
+        public string CrcAeolCP3FamilyName { get; set; }
+        /// <summary>
+        /// Dates of birth for controlling persons are strings, unlike the DateTime beneficiary
+        /// dates. They are stored exactly as entered, with no parsing or validation.
+        /// </summary>
+        public string CrcAeolCP3DateOfBirth { get; set; }
+        public string CrcAeolCP3PlaceOfBirth { get; set; }
+        public string CrcAeolCP3Address { get; set; }
+        public string CrcAeolCP3CityTown { get; set; }
+        public string CrcAeolCP3PostalCode { get; set; }
+        public string CrcAeolCP3Country { get; set; }
+        public string CrcAeolCP3LegalPerson { get; set; }
+        public string CrcAeolCP3LegalArrangementTrust { get; set;  }
+        public string CrcAeolCP3LegalArrangementOther { get; set; }
+
+        public string CrcAeolAddFourthControllingPerson { get; set; }
+        public string CrcAeolCP4FirstName { get; set; }
+        public string CrcAeolCP4FamilyName { get; set; }
+        public string CrcAeolCP4DateOfBirth { get; set; }
+        public string CrcAeolCP4PlaceOfBirth { get; set; }
+        public string CrcAeolCP4Address { get; set; }
+        public string CrcAeolCP4CityTown { get; set; }
+        public string CrcAeolCP4PostalCode { get; set; }
+        public string CrcAeolCP4Country { get; set; }
+        public string CrcAeolCP4LegalPerson { get; set; }
+        public string CrcAeolCP4LegalArrangementTrust { get; set; }
+        public string CrcAeolCP4LegalArrangementOther { get; set; }
+
+        /// <summary>
+        /// The 2nd, 3rd and 4th dedicated-fund blocks repeat the same field set with a suffix. Any
+        /// field added to one block must be added to all of them to keep them parallel.
+        /// AddThirdDedicatedFund introduces the fields suffixed 4th, so the suffix does not match
+        /// the gate's ordinal.
+        /// </summary>
+        public string AddAnotherDedicatedFund { get; set; }
+        public string PCFinancialManagementChargePercentage2nd { get; set; }
+        public string PCCustodyChargePercentage2nd { get; set; }
+        public string PCAllInFee2nd { get; set; }
+        public string PCSpecificInstruction2nd { get; set; }
+        public string PCcurrencyType2nd { get; set; }
+        public string PCother2nd { get; set; }
+        /// <summary>
+        /// Min and max pairs are strings with no check that min is at most max. For example, min
+        /// "70" and max "30" are stored as given.
+        /// </summary>
+        public string PCBondMinPercentage2nd { get; set; }
+        public string PCBondMaxPercentage2nd { get; set; }
+        public string PCEquitiesMinPercentage2nd { get; set; }
+        public string PCEquitiesMaxPercentage2nd { get; set; }
+        public string PCBondsFundMinPercentage2nd { get; set; }
+        public string PCBondsFundMaxPercentage2nd { get; set; }
+        public string PCEquityFundMinPercentage2nd { get; set; }
+        public string PCEquityFundMaxPercentage2nd { get; set; }
+        public string PCMoneyMarketFundMinPercentage2nd { get; set; }
+        public string PCMoneyMarketFundMaxPercentage2nd { get; set; }
+        public string PCHedgeFundMinPercentage2nd { get; set; }
+        public string PCHedgeFundMaxPercentage2nd { get; set; }
+        public string PCCommodityFundMinPercentage2nd { get; set; }
+        public string PCCommodityFundMaxPercentage2nd { get; set; }
+        public string PCPrivateEquityFundMinPercentage2nd { get; set; }
+        public string PCPrivateEquityFundMaxPercentage2nd { get; set; }
+        public string PCRealStateFundMinPercentage2nd { get; set; }
+        public string PCRealStateFundMaxPercentage2nd { get; set; }
+        public string PCCashMinPercentage2nd { get; set; }
+        public string PCCashMaxPercentage2nd { get; set; }
+        /// <summary>
+        /// Unlike PCFirstIsinInclude and PCFirstIsinExclude, the suffixed include and exclude
+        /// fields are strings. Code shared across blocks cannot treat them the same way.
+        /// </summary>
+        public string PCFirstIsinInclude2nd { get; set; }
+        public string PCFirstIsinExclude2nd { get; set; }
+        public string PCFirstISINNumber2nd { get; set; }
+        public string PCFirstISINName2nd { get; set; }
+        public string PCFirstISINPercentage2nd { get; set; }
+        public string PCFirstISINNumberAddAnother2nd { get; set; }
+        /// <summary>
+        /// The 22nd, 23rd and 24th suffixes are the second ISIN row of the 2nd, 3rd and 4th blocks,
+        /// and 32nd, 33rd and 34th are the third row. They are not ordinals 22, 23 and so on.
+        /// </summary>
+        public string PCFirstIsinInclude22nd { get; set; }
+        public string PCFirstIsinExclude22nd { get; set; }
+        public string PCFirstISINNumber22nd { get; set; }
+        public string PCFirstISINName22nd { get; set; }
+        public string PCFirstISINPercentage22nd { get; set; }
+        public string PCFirstISINNumberAddAnother22nd { get; set; }
+        public string PCFirstIsinInclude32nd { get; set; }
+        public string PCFirstIsinExclude32nd { get; set; }
+        public string PCFirstISINNumber32nd { get; set; }
+        public string PCFirstISINName32nd { get; set; }
+        public string PCFirstISINPercentage32nd { get; set; }
+        public string riskAsInvestor2nd { get; set; }
+        public string PCDoesTheInvestment2nd { get; set; }
+
+        public string AddThirdDedicatedFund { get; set; }
+        public string PCFinancialManagementChargePercentage4th { get; set; }
+        public string PCCustodyChargePercentage4th { get; set; }
+        public string PCAllInFee4th { get; set; }
+        public string PCSpecificInstruction4th { get; set; }
+        public string PCcurrencyType4th { get; set; }
+        public string PCother4th { get; set; }
+        public string PCBondMinPercentage4th { get; set; }
+        public string PCBondMaxPercentage4th { get; set; }
+        public string PCEquitiesMinPercentage4th { get; set; }
+        public string PCEquitiesMaxPercentage4th { get; set; }
+        public string PCBondsFundMinPercentage4th { get; set; }
+        public string PCBondsFundMaxPercentage4th { get; set; }
+        public string PCEquityFundMinPercentage4th { get; set; }
+        public string PCEquityFundMaxPercentage4th { get; set; }
+        public string PCMoneyMarketFundMinPercentage4th { get; set; }
+        public string PCMoneyMarketFundMaxPercentage4th { get; set; }
+        public string PCHedgeFundMinPercentage4th { get; set; }
+        public string PCHedgeFundMaxPercentage4th { get; set; }
+        public string PCCommodityFundMinPercentage4th { get; set; }
+        public string PCCommodityFundMaxPercentage4th { get; set; }
+        public string PCPrivateEquityFundMinPercentage4th { get; set; }
+        public string PCPrivateEquityFundMaxPercentage4th { get; set; }
+        public string PCRealStateFundMinPercentage4th { get; set; }
+        public string PCRealStateFundMaxPercentage4th { get; set; }
+        public string PCCashMinPercentage4th { get; set; }
+        public string PCCashMaxPercentage4th { get; set; }
+        public string PCFirstIsinInclude4th { get; set; }
+        public string PCFirstIsinExclude4th { get; set; }
+        public string PCFirstISINNumber4th { get; set; }
+        public string PCFirstISINName4th { get; set; }
+        public string PCFirstISINPercentage4th { get; set; }
+        public string PCFirstISINNumberAddAnother4th { get; set; }
+        public string PCFirstIsinInclude24th { get; set; }
+        public string PCFirstIsinExclude24th { get; set; }
+        public string PCFirstISINNumber24th { get; set; }
+        public string PCFirstISINName24th { get; set; }
+        public string PCFirstISINPercentage24th { get; set; }
+        public string PCFirstISINNumberAddAnother24th { get; set; }
+        public string PCFirstIsinInclude34th { get; set; }
+        public string PCFirstIsinExclude34th { get; set; }
+        public string PCFirstISINNumber34th { get; set; }
+        public string PCFirstISINName34th { get; set; }
+        public string PCFirstISINPercentage34th { get; set; }
+        public string riskAsInvestor4th { get; set; }
+        public string PCDoesTheInvestment4th { get; set; }
+
+        public string AddFourthDedicatedFund { get; set; }
+        public string PAOtherCountry { get; set; }
+        /// <summary>
+        /// PAOneOrMoreDedicatedFundStatus is a bool that defaults to false, while its
+        /// percent-or-amount partner is a string. The string gives no hint whether it holds a
+        /// percentage or an amount.
+        /// </summary>
+        public bool PAOneOrMoreDedicatedFundStatus2nd { get; set; }
+        public string PAOneOrMoreDedicatedFundPercentOrAmount2nd { get; set; }
+        public string PAFirstDedicatedFundValue2nd { get; set; }
+        public string PAInvestmentManagerName2nd { get; set; }
+        public string PAInvestmentManagerStreetNameAndNumber2nd { get; set; }
+        public string PAInvestmentManagerPostCodeAndTown2nd { get; set; }
+        public string PAInvestmentManagerCountry2nd { get; set; }
+        public string PAInvestmentManagerOtherCountry2nd { get; set; }
+        public string PAInvestmentManagerContactPersonName2nd { get; set; }
+        public string PAInvestmentManagerContactPersonFirstName2nd { get; set; }
+        public string PAInvestmentManagerContactPersonTelephone2nd { get; set; }
+        public string PAInvestmentManagerContactPersonMobile2nd { get; set; }
+        public string PAInvestmentManagerContactPersonEmail2nd { get; set; }
+        public string PAInvestmentManagerContactPersonFax2nd { get; set; }
+        public string PACustodianBankName2nd { get; set; }
+        public string PACustodianBankStreetNameAndNumber2nd { get; set; }
+        public string PACustodianBankPostCodeAndTown2nd { get; set; }
+        public string PACustodianBankCountry2nd { get; set; }
+        public string PACustodianBankCountryOther2nd { get; set; }
+        public string PACustodianBankContactPersonName2nd { get; set; }
+        public string PACustodianBankContactPersonFirstName2nd { get; set; }
+        public string PACustodianBankContactPersonTelephone2nd { get; set; }
+        public string PACustodianBankContactPersonMobile2nd { get; set; }
+        public string PACustodianBankContactPersonEmail2nd { get; set; }
+        public string PACustodianBankContactPersonFax2nd { get; set; }
+        public bool PAOneOrMoreDedicatedFundStatus3rd { get; set; }
+        public string PAOneOrMoreDedicatedFundPercentOrAmount3rd { get; set; }
+        public string PAFirstDedicatedFundValue3rd { get; set; }
+        public string PAInvestmentManagerName3rd { get; set; }
+        public string PAInvestmentManagerStreetNameAndNumber3rd { get; set; }
+        public string PAInvestmentManagerPostCodeAndTown3rd { get; set; }
+        public string PAInvestmentManagerCountry3rd { get; set; }
+        public string PAInvestmentManagerOtherCountry3rd { get; set; }
+        public string PAInvestmentManagerContactPersonName3rd { get; set; }
+        public string PAInvestmentManagerContactPersonFirstName3rd { get; set; }
+        public string PAInvestmentManagerContactPersonTelephone3rd { get; set; }
+        public string PAInvestmentManagerContactPersonMobile3rd { get; set; }
+        public string PAInvestmentManagerContactPersonEmail3rd { get; set; }
+        public string PAInvestmentManagerContactPersonFax3rd { get; set; }
+        public string PACustodianBankName3rd { get; set; }
+        public string PACustodianBankStreetNameAndNumber3rd { get; set; }
+        public string PACustodianBankPostCodeAndTown3rd { get; set; }
+        public string PACustodianBankCountry3rd { get; set; }
+        public string PACustodianBankCountryOther3rd { get; set; }
+        public string PACustodianBankContactPersonName3rd { get; set; }
+        public string PACustodianBankContactPersonFirstName3rd { get; set; }
+        public string PACustodianBankContactPersonTelephone3rd { get; set; }
+        public string PACustodianBankContactPersonMobile3rd { get; set; }
+        public string PACustodianBankContactPersonEmail3rd { get; set; }
+        public string PACustodianBankContactPersonFax3rd { get; set; }
+        public bool PAOneOrMoreDedicatedFundStatus4th { get; set; }
+        public string PAOneOrMoreDedicatedFundPercentOrAmount4th { get; set; }
+        public string PAFirstDedicatedFundValue4th { get; set; }
+        public string PAInvestmentManagerName4th { get; set; }
+        public string PAInvestmentManagerStreetNameAndNumber4th { get; set; }
+        public string PAInvestmentManagerPostCodeAndTown4th { get; set; }
+        public string PAInvestmentManagerCountry4th { get; set; }
+        public string PAInvestmentManagerOtherCountry4th { get; set; }
+        public string PAInvestmentManagerContactPersonName4th { get; set; }
+        public string PAInvestmentManagerContactPersonFirstName4th { get; set; }
+        public string PAInvestmentManagerContactPersonTelephone4th { get; set; }
+        public string PAInvestmentManagerContactPersonMobile4th { get; set; }
+        public string PAInvestmentManagerContactPersonEmail4th { get; set; }
+        public string PAInvestmentManagerContactPersonFax4th { get; set; }
+        public string PACustodianBankName4th { get; set; }
+        public string PACustodianBankStreetNameAndNumber4th { get; set; }
+        public string PACustodianBankPostCodeAndTown4th { get; set; }
+        public string PACustodianBankCountry4th { get; set; }
+        public string PACustodianBankCountryOther4th { get; set; }
+        public string PACustodianBankContactPersonName4th { get; set; }
+        public string PACustodianBankContactPersonFirstName4th { get; set; }
+        public string PACustodianBankContactPersonTelephone4th { get; set; }
+        public string PACustodianBankContactPersonMobile4th { get; set; }
+        public string PACustodianBankContactPersonEmail4th { get; set; }
+        public string PACustodianBankContactPersonFax4th { get; set; }
+        /// <summary>
+        /// These per-block bool flags default to false, and nothing links the PC and PA variants of
+        /// the same block.
+        /// </summary>
+        public bool PCadditional2nd { get; set; }
+        public bool PCThePolicyholder2nd { get; set; }
+        public bool PCadditional3rd { get; set; }
+        public bool PCThePolicyholder3rd { get; set; }
+        public bool PCadditional4th { get; set; }
+        public bool PCThePolicyholder4th { get; set; }
+        public bool PAThePolicyholder2nd { get; set; }
+        public bool PAThePolicyholder3rd { get; set; }
+        public bool PAThePolicyholder4th { get; set; }
+        /// <summary>
+        /// The 3rd-block fee and allocation fields are declared after the 4th block, but storage
+        /// and binding go by name, so the order of declarations does not matter.
+        /// </summary>
+        public string PCFinancialManagementChargePercentage3rd { get; set; }
+        public string PCCustodyChargePercentage3rd { get; set; }
+        public string PCAllInFee3rd { get; set; }
+        public string PCSpecificInstruction3rd { get; set; }
+        public string PCcurrencyType3rd { get; set; }
+        public string PCother3rd { get; set; }
+        public string PCBondMinPercentage3rd { get; set; }
+        public string PCBondMaxPercentage3rd { get; set; }
+        public string PCEquitiesMinPercentage3rd { get; set; }
+        public string PCEquitiesMaxPercentage3rd { get; set; }
+        public string PCBondsFundMinPercentage3rd { get; set; }
+        public string PCBondsFundMaxPercentage3rd { get; set; }
+        public string PCEquityFundMinPercentage3rd { get; set; }
+        public string PCEquityFundMaxPercentage3rd { get; set; }
+        public string PCMoneyMarketFundMinPercentage3rd { get; set; }
+        public string PCMoneyMarketFundMaxPercentage3rd { get; set; }
+        public string PCHedgeFundMinPercentage3rd { get; set; }
+        public string PCHedgeFundMaxPercentage3rd { get; set; }
+        public string PCCommodityFundMinPercentage3rd { get; set; }
+        public string PCCommodityFundMaxPercentage3rd { get; set; }
+        public string PCPrivateEquityFundMinPercentage3rd { get; set; }
+        public string PCPrivateEquityFundMaxPercentage3rd { get; set; }
+        public string PCRealStateFundMinPercentage3rd { get; set; }
+        public string PCRealStateFundMaxPercentage3rd { get; set; }
+        public string PCCashMinPercentage3rd { get; set; }
+        public string PCCashMaxPercentage3rd { get; set; }
+        public string PCFirstIsinInclude3rd { get; set; }
+        public string PCFirstIsinExclude3rd { get; set; }
+        public string PCFirstISINNumber3rd { get; set; }
+        public string PCFirstISINName3rd { get; set; }
+        public string PCFirstISINPercentage3rd { get; set; }
+        public string PCFirstISINNumberAddAnother3rd { get; set; }
+        public string PCFirstIsinInclude23rd { get; set; }
+        public string PCFirstIsinExclude23rd { get; set; }
+        public string PCFirstISINNumber23rd { get; set; }
+        public string PCFirstISINName23rd { get; set; }
+        public string PCFirstISINPercentage23rd { get; set; }
+        public string PCFirstISINNumberAddAnother23rd { get; set; }
+        public string PCFirstIsinInclude33rd { get; set; }
+        public string PCFirstIsinExclude33rd { get; set; }
+        public string PCFirstISINNumber33rd { get; set; }
+        public string PCFirstISINName33rd { get; set; }
+        public string PCFirstISINPercentage33rd { get; set; }
+        /// <summary>
+        /// The 3rd block has no riskAsInvestor3rd, unlike the 2nd and 4th blocks, so code that
+        /// loops over all blocks must handle its absence.
+        /// </summary>
+        public string PCDoesTheInvestment3rd { get; set; }
+        public string PHAMobile2nd { get; set; }
+        public bool IsSubjectPolicyholder { get; set; }
+        public bool IsSubjectBeneficialOwner { get; set; }
+        /// <summary>
+        /// LegallyMaarriedEvent is spelled as shown. Correcting the spelling would change the
+        /// stored element name.
+        /// </summary>
+        public string EsLegallyMarried { get; set; }
+        public string LegallyMaarriedEvent { get; set; }
+        public string CapitalisationContractYear { get; set; }
+        public string SpPolicyType { get; set; }
+        public bool EventOfTheInsuredSurvival { get; set; }
+        public bool BeneficiaryClauseSurvivorBenefit { get; set; }
+        public string EsBCFirstBeneficiarySalutation { get; set; }
+        /// <summary>
+        /// Rank and percentage are strings with no check that shares across beneficiaries add up.
+        /// For example, 50, 30 and 30 are accepted.
+        /// </summary>
+        public string EsBCFirstBeneficiaryRank { get; set; }
+        public string EsBCFirstBeneficiaryPercentage { get; set; }
+        public string EsBCFirstBeneficiaryNameOrCorporateName { get; set; }
+        public string EsBCFirstBeneficiaryFirstName { get; set; }
+        public string EsBCFirstBeneficiaryStreetNameAndNumber { get; set; }
+        public string EsBCFirstBeneficiaryPostcodeAndTownOrCity { get; set; }
+        public string EsBCCountry { get; set; }
+        public string EsBCOtherCountry { get; set; }
+        /// <summary>
+        /// Beneficiary birth or incorporation dates are non-nullable. An unset entry reads as
+        /// DateTime.MinValue rather than null, so absence must be inferred from the other fields of
+        /// that beneficiary.
+        /// </summary>
+        public DateTime EsBCFirstBeneficiaryBirthOrIncorporationDate { get; set; }
+        public string EsBCFirstBeneficiaryBirthPlace { get; set; }
+        /// <summary>
+        /// The first beneficiary uses EsBCRelations while later ones use EsBCRelation plus a
+        /// suffix. The names are not uniform, so code that builds names by suffix will not match
+        /// the first.
+        /// </summary>
+        public string EsBCRelations { get; set; }
+        public string EsBCFirstBeneficiaryRelationToPolicyholder { get; set; }
+        public string EsBCFirstBeneficiarySubsidiaryBeneficiary { get; set; }
+        /// <summary>
+        /// Each Add...Beneficiary string gates the next block, but the next block's fields are kept
+        /// regardless of its value.
+        /// </summary>
+        public string EsBCAddAnotherBeneficiary { get; set; }
+        public string EsBCFirstBeneficiarySalutation2nd { get; set; }
+        public string EsBCFirstBeneficiaryRank2nd { get; set; }
+        public string EsBCFirstBeneficiaryPercentage2nd { get; set; }
+        public string EsBCFirstBeneficiaryNameOrCorporateName2nd { get; set; }
+        public string EsBCFirstBeneficiaryFirstName2nd { get; set; }
+        public string EsBCFirstBeneficiaryStreetNameAndNumber2nd { get; set; }
+        public string EsBCFirstBeneficiaryPostcodeAndTownOrCity2nd { get; set; }
+        public string EsBCCountry2nd { get; set; }
+        public string EsBCOtherCountry2nd { get; set; }
+        public DateTime EsBCFirstBeneficiaryBirthOrIncorporationDate2nd { get; set; }
+        public string EsBCFirstBeneficiaryBirthPlace2nd { get; set; }
+        public string EsBCRelation2nd { get; set; }
+        public string EsBCFirstBeneficiaryRelationToPolicyholder2nd { get; set; }
+        public string EsBCFirstBeneficiarySubsidiaryBeneficiary2nd { get; set; }
+        public string EsBCAddAnotherBeneficiary2nd { get; set; }
+        public string EsBCFirstBeneficiarySalutation3rd { get; set; }
+        public string EsBCFirstBeneficiaryRank3rd { get; set; }
+        public string EsBCFirstBeneficiaryPercentage3rd { get; set; }
+        public string EsBCFirstBeneficiaryNameOrCorporateName3rd { get; set; }
+        public string EsBCFirstBeneficiaryFirstName3rd { get; set; }
+        public string EsBCFirstBeneficiaryStreetNameAndNumber3rd { get; set; }
+        public string EsBCFirstBeneficiaryPostcodeAndTownOrCity3rd { get; set; }
+        public string EsBCCountry3rd { get; set; }
+        public string EsBCOtherCountry3rd { get; set; }
+        public DateTime EsBCFirstBeneficiaryBirthOrIncorporationDate3rd { get; set; }
+        public string EsBCFirstBeneficiaryBirthPlace3rd { get; set; }
+        public string EsBCRelation3rd { get; set; }
+        /// <summary>
+        /// The 3rd beneficiary block has no RelationToPolicyholder field, unlike the 1st and 2nd,
+        /// so per-block mapping code must skip it.
+        /// </summary>
+        public string EsBCFirstBeneficiarySubsidiaryBeneficiary3rd { get; set; }
+        public string EsBCAddAnotherBeneficiary3rd { get; set; }
+        /// <summary>
+        /// The 4th beneficiary block stops after EsBCRelation4th, with no subsidiary beneficiary or
+        /// add-another field, so there is no link to a fifth beneficiary.
+        /// </summary>
+        public string EsBCFirstBeneficiarySalutation4th { get; set; }
+        public string EsBCFirstBeneficiaryRank4th { get; set; }
+        public string EsBCFirstBeneficiaryPercentage4th { get; set; }
+        public string EsBCFirstBeneficiaryNameOrCorporateName4th { get; set; }
+        public string EsBCFirstBeneficiaryFirstName4th { get; set; }
+        public string EsBCFirstBeneficiaryStreetNameAndNumber4th { get; set; }
+        public string EsBCFirstBeneficiaryPostcodeAndTownOrCity4th { get; set; }
+        public string EsBCCountry4th { get; set; }
+        public string EsBCOtherCountry4th { get; set; }
+        public DateTime EsBCFirstBeneficiaryBirthOrIncorporationDate4th { get; set; }
+        public string EsBCFirstBeneficiaryBirthPlace4th { get; set; }
+        public string EsBCRelation4th { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization.Attributes;
+using Newtonsoft.Json;
+using Dalsalix.Ecap.Entity;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.CalviLia
+{
+    /// <summary>
+    /// Monthly sale count and total for the employee's own records.
+    /// </summary>
+    public class CountSaleDetailMonthlySelf : EntityBase
+    {
+        public long Count {get;set;}
+        [BsonRepresentation(BsonType.String)]
+        public Guid EmployeeId {get;set;}
+        public string EmployeeNr {get;set;}
+        public DateTime Date {get;set;}
+        public double TotalAmount {get; set;}
+        public DateTime RealDate {get; set;}
+    }
+}

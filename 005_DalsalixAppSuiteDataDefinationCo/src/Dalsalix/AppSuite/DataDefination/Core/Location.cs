@@ -1,0 +1,14 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
+
+namespace Dalsalix.AppSuite.DataDefination.Core
+{
+    /// <summary>
+    /// Extra stored fields are dropped on read, also for subclasses.
+    /// </summary>
+    [BsonIgnoreExtraElements(Inherited = true)]
+    public class Location : IEntity
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
+{
+    /// <summary>
+    /// Unknown stored elements are dropped on load; ProjectEmployee is a single string, not a list.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class DalsalixProject: IEntity
+    {
+        public string Name { get; set; }
+        public string BusinessUnit { get; set; }
+        public string BusinessUnitHead { get; set; }
+        public string Description { get; set; }
+        public string ProjectEmployee { get; set; }
+        public string Note { get; set; }
+    }
+}

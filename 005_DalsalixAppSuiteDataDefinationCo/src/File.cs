@@ -1,0 +1,28 @@
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
+{
+    /// <summary>
+    /// Numbered by position from 0, so Read is the default.
+    /// </summary>
+    public enum AccessTypeEnum
+    {
+        Read,
+        Write,
+        Delete
+    }
+
+    public enum StructureType
+    {
+        File = 0,
+        Directory
+    }
+
+    public enum AccessModifier
+    {
+        Private = 0,
+        Public,
+        /// <summary>
+        /// Values run 0 to 2; Private is the default.
+        /// </summary>
+        Secure // All secured sites have access to it
+    }
+}

@@ -1,0 +1,16 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Newtonsoft.Json;
+using Dalsalix.AppSuite.DataDefination.Core.Attributes;
+
+
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
+{
+    /// <summary>
+    /// Holds only a product name.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class ProductCategory : IEntity
+    {
+        public string ProductName { get; set; }
+    }
+}

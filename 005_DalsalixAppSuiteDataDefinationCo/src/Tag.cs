@@ -1,0 +1,23 @@
+using MongoDB.Bson;
+using Dalsalix.Ecap.Entity.Attributes;
+using Dalsalix.Ecap.Entity.MetaDataAttributes;
+using DalsalixRepresentations;
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+using Dalsalix.Ecap.Entity.Constants;
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
+{
+    /// <summary>
+    /// Extra stored elements are ignored on read.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class Tag : IEntity
+    {
+        /// <summary>
+        /// Nothing here makes names unique; duplicates are possible.
+        /// </summary>
+        public string Name { get; set; }
+    }
+}
