@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using JWTCoreEngine;
+using static Dalsalix.AppSuite.Common.JWTCoreEngine;
 
 namespace Dalsalix.AppSuite.Common
 {

@@ -20,11 +20,11 @@ namespace Dalsalix.AppSuite.Common
             current = new List<PdsFeatureDefination>();
             // Only the top folder is scanned. A missing folder or an unreadable file makes the
             // static constructor throw, and the type stays unusable for the rest of the process.
-            var files = Directory.GetFiles(Configs.GlobalConfigs.AppSettings.PdsFeatureDefinationsRootPath, "*.json", SearchOption.TopDirectoryOnly);
+            var files = System.IO.Directory.GetFiles(Configs.GlobalConfigs.AppSettings.PdsFeatureDefinationsRootPath, "*.json", SearchOption.TopDirectoryOnly);
 
             foreach (var file in files)
             {
-                var jsontxt = File.ReadAllText(file);
+                var jsontxt = System.IO.File.ReadAllText(file);
                 // A file whose JSON is the literal null yields a null entry, which HasAccess would
                 // then dereference.
                 var pdsFeatureDefination = JsonConvert.DeserializeObject<PdsFeatureDefination>(jsontxt);

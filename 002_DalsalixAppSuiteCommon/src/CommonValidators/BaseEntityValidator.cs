@@ -42,9 +42,7 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
                 // Any exception while registering the tag collection rule is swallowed, so
                 // construction still succeeds and only the Language rule is certain to be in
                 // place.
-                CollectionValidatorExtensions.SetCollectionValidator<IEntity, string>(
-                                            RuleFor(u => u.Tags)
-                                            , new TagValidator());
+                RuleForEach(u => u.Tags).SetValidator(new TagValidator());
             }
             catch
             {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
-using Dalsalix.AppSuite.CommonValidators;
 using Dalsalix.AppSuite.Logger;
-using Dalsalix.AppSuite.Validators;
 using System.Reflection;
 using Dalsalix.AppSuite.Common.Repositories;
 

@@ -54,7 +54,7 @@ namespace Dalsalix.AppSuite.Common.SiteTokenUtils
 
         public byte[] Decrypt(string cipherText)
         {
-            byte[] array = Encoding.UTF8.GetBytes(cipherText);
+            byte[] array = Convert.FromBase64String(cipherText);
             byte[] array2 = new byte[array.Length];
             using (MemoryStream memoryStream = new MemoryStream(array))
             {

@@ -1,4 +1,4 @@
-using JWTCoreEngine;
+using static Dalsalix.AppSuite.Common.JWTCoreEngine;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

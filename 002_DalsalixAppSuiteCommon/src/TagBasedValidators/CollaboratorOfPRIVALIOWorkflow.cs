@@ -7,10 +7,6 @@ using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
 using Dalsalix.AppSuite.Logger;
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public abstract class ICollaboratorOfPRIVALIOWrokflow : IValidator
-    {
-
-    }
     public class CollaboratorOfPRIVALIOWorkflow : ICollaboratorOfPRIVALIOWrokflow
     {
 

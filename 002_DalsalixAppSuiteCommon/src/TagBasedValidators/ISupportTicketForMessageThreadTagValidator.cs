@@ -1,6 +1,5 @@
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    using Utilities;
     using CommonValidators;
     using DataDefination.Core;
     using DataDefination.Core.PrimaryEntities;

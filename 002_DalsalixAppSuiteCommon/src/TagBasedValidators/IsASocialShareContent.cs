@@ -1,12 +1,10 @@
 using FluentValidation;
 using FluentValidation.Results;
 using Dalsalix.AppSuite.Logger;
-using Dalsalix.AppSuite.Logger.DependencyResolution;
 using System.Reflection;
 using System.Collections.Generic;
 using Dalsalix.AppSuite.Common.CommonValidators;
 using Dalsalix.AppSuite.DataDefination.Core;
-using Dalsalix.AppSuite.Common.Attributes;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core.Tags;

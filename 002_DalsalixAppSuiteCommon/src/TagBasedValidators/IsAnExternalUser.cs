@@ -6,7 +6,6 @@ using System.Reflection;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
 using Dalsalix.AppSuite.Logger;
-using Dalsalix.AppSuite.Common.Enums;
 using System.Collections.Generic;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators

@@ -8,10 +8,6 @@ using System.Reflection;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public abstract class IIsCompanyInformation : IValidator
-    {
-        
-    }
     public class IsCompanyInformation : IIsCompanyInformation
     {
         private readonly IValidationRepository validationRepository;

@@ -8,10 +8,6 @@ using System.Reflection;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public abstract class IIsContactDetail : IValidator
-    {
-        
-    }
     public class IsContactDetail : IIsContactDetail
     {
         private readonly IValidationRepository validationRepository;

@@ -8,10 +8,6 @@ using System.Reflection;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public abstract class IIsContactPerson : IValidator
-    {
-        
-    }
     public class IsContactPerson : IIsContactPerson
     {
         private readonly IValidationRepository validationRepository;

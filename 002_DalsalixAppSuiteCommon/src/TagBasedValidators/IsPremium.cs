@@ -8,10 +8,6 @@ using System.Reflection;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public abstract class IIsPremium : IValidator
-    {
-        
-    }
     public class IsPremium : IIsPremium
     {
         private readonly IValidationRepository validationRepository;

@@ -8,10 +8,6 @@ using System.Reflection;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public abstract class IIsUploadLegalDocument : IValidator
-    {
-        
-    }
     public class IsUploadLegalDocument : IIsUploadLegalDocument
     {
         private readonly IValidationRepository validationRepository;

@@ -1,6 +1,5 @@
 using FluentValidation;
 using Dalsalix.AppSuite.Common.CommonValidators;
-using Dalsalix.AppSuite.Common.Models;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
@@ -35,7 +34,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
             {
                 // The rule targets the whole Connection, so the predicate can read both parent and
                 // child IDs.
-                RuleFor(model => ((Connection)model)).CascadeMode(CascadeMode.StopOnFirstFailure).Must(IsEmailValid).WithMessage("COMMENT.INVALID_EMAIL");
+                RuleFor(model => ((Connection)model)).Cascade(CascadeMode.StopOnFirstFailure).Must(IsEmailValid).WithMessage("COMMENT.INVALID_EMAIL");
             });
         }
 

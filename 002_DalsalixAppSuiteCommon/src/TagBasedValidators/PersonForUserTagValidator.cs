@@ -63,9 +63,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var user = (User)validationRepository.GetFullItemById(
-			    id: item.ParentEntityID,
-				connectionName: "User",
-			    entityType: typeof(User));
+			    item.ParentEntityID,
+				"User",
+			    typeof(User));
 
 		    return user != null && user.ItemId.Equals(siteToken.UserId);
 	    }
@@ -75,9 +75,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var person = (Person)validationRepository.GetFullItemById(
-			    id: item.ChildEntityID, 
-				connectionName: "Person", 
-			    entityType: typeof(Person));
+			    item.ChildEntityID, 
+				"Person", 
+			    typeof(Person));
 
 		    return person != null && person.CreatedBy.Equals(siteToken.UserId);
 	    }
@@ -91,10 +91,10 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var hasA = validationRepository.HasAParent(
-			    parent: "Person",
-			    childId: item.ChildEntityID,
-			    connectionName: "User",
-			    tags: new[] { "Person-For-User" });
+			    "Person",
+			    item.ChildEntityID,
+			    "User",
+			    new[] { "Person-For-User" });
 
 		    // Loads the children and checks whether any exist, where the ticket validator asks
 		    // HasAChild for the same answer.

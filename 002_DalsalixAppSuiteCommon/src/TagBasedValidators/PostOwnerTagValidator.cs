@@ -1,5 +1,4 @@
 using FluentValidation;
-using Dalsalix.AppSuite.Common.Models;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
@@ -33,14 +32,14 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
             {
                 // Stop-on-first-failure applies per rule chain only; all five rules still run, so
                 // several messages can come back together.
-                RuleFor(model => ((Connection)model).ParentEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(BeAnExistingPost).WithMessage(
+                RuleFor(model => ((Connection)model).ParentEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(BeAnExistingPost).WithMessage(
                     "Post Must exist with tag \"Post\"");
-                RuleFor(model => ((Connection)model).ChildEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(BeAnExistingPerson).WithMessage("Person Must exist");
-                RuleFor(model => ((Connection)model).ChildEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(BeLoggedIn).WithMessage("Person Must Be logged in");
+                RuleFor(model => ((Connection)model).ChildEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(BeAnExistingPerson).WithMessage("Person Must exist");
+                RuleFor(model => ((Connection)model).ChildEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(BeLoggedIn).WithMessage("Person Must Be logged in");
                 // Repeats the existence and "Post" tag checks because the rules are independent
                 // and this one needs both records loaded.
-                RuleFor(model => ((Connection)model).ParentEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(BeCreatedByPerson).WithMessage("Post is not found or post is not created by the refered person or post doesn't contain \"Post\" tag");
-                RuleFor(model => ((Connection)model).ParentEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(NotBeConnected).WithMessage("Connection already exists");
+                RuleFor(model => ((Connection)model).ParentEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(BeCreatedByPerson).WithMessage("Post is not found or post is not created by the refered person or post doesn't contain \"Post\" tag");
+                RuleFor(model => ((Connection)model).ParentEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(NotBeConnected).WithMessage("Connection already exists");
             });
         }
 

@@ -57,9 +57,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var file = (File)validationRepository.GetFullItemById(
-			    id: item.ParentEntityID,
-				connectionName: "File",
-			    entityType: typeof(File));
+			    item.ParentEntityID,
+				"File",
+			    typeof(File));
 
 		    return file != null;
 	    }
@@ -73,9 +73,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var file = (BusinessFile)validationRepository.GetFullItemById(
-			    id: item.ChildEntityID,
-				connectionName: "BusinessFile",
-			    entityType: typeof(BusinessFile));
+			    item.ChildEntityID,
+				"BusinessFile",
+			    typeof(BusinessFile));
 
 		    return file != null && file.Tags != null && (file.Tags.Contains("Business-File") || file.Tags.Contains("Purchased-File"));
 	    }
@@ -89,11 +89,11 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var exists = validationRepository.IsConnectionWithTagsExists(
-			    parent: item.ParentEntityName,
-				parentId: item.ParentEntityID,
-			    child: item.ChildEntityName,
-				childId: item.ChildEntityID,
-			    tags: new[] { "Purchased-File-Of-File" });
+			    item.ParentEntityName,
+				item.ParentEntityID,
+			    item.ChildEntityName,
+				item.ChildEntityID,
+			    new[] { "Purchased-File-Of-File" });
 
 		    return !exists;
 	    }

@@ -59,17 +59,17 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var hasParent = validationRepository.HasAParent(
-			    parent: "MessageThread",
-			    childId: item.ChildEntityID,
-			    connectionName: "SupportTicket",
-			    tags: new[] { "SupportTicket-For-MessageThread" }
+			    "MessageThread",
+			    item.ChildEntityID,
+			    "SupportTicket",
+			    new[] { "SupportTicket-For-MessageThread" }
 			);
 
 		    var hasChild = validationRepository.HasAChild(
-			    parent: "SupportTicket",
-			    parentId: item.ParentEntityID,
-			    connectionName: "MessageThread",
-			    tags: new[] { "SupportTicket-For-MessageThread" }
+			    "SupportTicket",
+			    item.ParentEntityID,
+			    "MessageThread",
+			    new[] { "SupportTicket-For-MessageThread" }
 			);
 
 		    return !hasParent && !hasChild;
@@ -84,9 +84,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var supportTicket = (SupportTicket)validationRepository.GetFullItemById(
-			    id: item.ParentEntityID,
-			    connectionName: "SupportTicket", 
-			    entityType: typeof(SupportTicket)); 
+			    item.ParentEntityID,
+			    "SupportTicket", 
+			    typeof(SupportTicket)); 
 
 		    return supportTicket != null && supportTicket.CreatedBy.Equals(siteToken.UserId);
 	    }
@@ -95,9 +95,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var childItem = arg1 as Connection;
 
 		    var messageThread = (MessageThread)validationRepository.GetFullItemById(
-			    id: childItem.ChildEntityID,
-			    connectionName: "MessageThread", 
-			    entityType: typeof(MessageThread)); 
+			    childItem.ChildEntityID,
+			    "MessageThread", 
+			    typeof(MessageThread)); 
 
 		    return messageThread != null && messageThread.CreatedBy.Equals(siteToken.UserId);
 	    }
@@ -110,11 +110,11 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 		    var item = arg1 as Connection;
 
 		    var exists = validationRepository.IsConnectionWithTagsExists(
-			    parent: item.ParentEntityName,
-				parentId: item.ParentEntityID,
-			    child: item.ChildEntityName,
-				childId: item.ChildEntityID,
-			    tags: new[] { "SupportTicket-For-MessageThread" });
+			    item.ParentEntityName,
+				item.ParentEntityID,
+			    item.ChildEntityName,
+				item.ChildEntityID,
+			    new[] { "SupportTicket-For-MessageThread" });
 
 		    return !exists;
 	    }

@@ -9,7 +9,7 @@ using Dalsalix.AppSuite.Logger;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
-    public class ThreadForRecipientTagValidator : AbstractValidator<IEntity>, IThreadForRecipientTagValidator
+    public class ThreadForRecipientTagValidator : IThreadForRecipientTagValidator
     {
         private readonly IValidationRepository validationRepository;
         private readonly IECAPLogger ecapLogger;
@@ -50,7 +50,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
             return msgReceiver.CreatedBy.Equals(siteToken.UserId) && ticketCreator.Equals(siteToken.UserId);
         }
 
-        public ValidationResult IsSatisfiedby(IEntity entity)
+        public override ValidationResult IsSatisfiedby(IEntity entity)
         {
             ecapLogger.CreateInfoLog(GetType(), System.Reflection.MethodBase.GetCurrentMethod(),
                     new System.Collections.Generic.Dictionary<string, object>()

@@ -5,7 +5,6 @@ using System.Reflection;
 using FluentValidation;
 using FluentValidation.Results;
 using Dalsalix.AppSuite.Common.Repositories;
-using Dalsalix.AppSuite.Common.Utilities;
 using Dalsalix.AppSuite.Logger;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;

@@ -1,6 +1,5 @@
 using FluentValidation;
 using Dalsalix.AppSuite.Common.CommonValidators;
-using Dalsalix.AppSuite.Common.Models;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
@@ -33,8 +32,8 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators.Template
             {
                 // Hung on ChildEntityID only to get a rule; the check looks at the site token, not
                 // at the ID.
-                RuleFor(model => ((Connection)model).ChildEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(IsLoginUser).WithMessage("You are not LoggedIn user");
-                RuleFor(model => ((Connection)model)).CascadeMode(CascadeMode.StopOnFirstFailure).Must(FileExist).WithMessage("There is no file for this file id");
+                RuleFor(model => ((Connection)model).ChildEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(IsLoginUser).WithMessage("You are not LoggedIn user");
+                RuleFor(model => ((Connection)model)).Cascade(CascadeMode.StopOnFirstFailure).Must(FileExist).WithMessage("There is no file for this file id");
             });
         }
 

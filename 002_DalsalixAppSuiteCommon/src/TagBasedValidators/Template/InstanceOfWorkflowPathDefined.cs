@@ -1,6 +1,5 @@
 using FluentValidation;
 using Dalsalix.AppSuite.Common.CommonValidators;
-using Dalsalix.AppSuite.Common.Models;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
@@ -37,10 +36,6 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators.Template
 
     }
 
-    public abstract class IIsASLPCDocumentForAllFiles : ITagSpecificValidator
-    {
-
-    }
     public class InstanceOfWorkflowPathDefined : IInstanceOfWorkflowPathDefined
     {
         private readonly IValidationRepository validationRepository;
@@ -56,10 +51,10 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators.Template
             {
                 // Hung on ChildEntityID only to get a rule; the check looks at the site token, not
                 // at the ID.
-                RuleFor(model => ((Connection)model).ChildEntityID).CascadeMode(CascadeMode.StopOnFirstFailure).Must(IsLoginUser).WithMessage("You are not LoggedIn user");
+                RuleFor(model => ((Connection)model).ChildEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(IsLoginUser).WithMessage("You are not LoggedIn user");
                 // Unlike the file check, this looks at the parent ID, so the parent must be a
                 // WorkflowPathDefined record.
-                RuleFor(model => ((Connection)model)).CascadeMode(CascadeMode.StopOnFirstFailure).Must(WorkflowPathDefinedExist).WithMessage("There is no file for this file id");
+                RuleFor(model => ((Connection)model)).Cascade(CascadeMode.StopOnFirstFailure).Must(WorkflowPathDefinedExist).WithMessage("There is no file for this file id");
             });
         }
 
