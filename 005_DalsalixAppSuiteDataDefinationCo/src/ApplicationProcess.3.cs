@@ -1,7 +1,5 @@
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Ecap.Entities.PrimaryEntities.Sc.Cms;
-using Dalsalix.Ecap.Entities.PrimaryEntities.Sc.Dap;
 using System;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

@@ -1,8 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Dalsalix.AppSuite.DataDefination.Attributes;
-using Dalsalix.AppSuite.DataDefination.Core.Enums;
-using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.Common;
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
     public partial class ApplicationProcess:IEntity, IWorkflowEntity

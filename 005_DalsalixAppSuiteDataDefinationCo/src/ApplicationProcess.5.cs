@@ -3,11 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Ecap.Entity.Interfaces;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.Ecap.Entity.TableAttributes;
-using Dalsalix.Ecap.Entity.TableSchema;
-using Dalsalix.Ecap.Entity.Constants.referenceSchemaMetaData;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {

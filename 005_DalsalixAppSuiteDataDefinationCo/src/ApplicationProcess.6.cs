@@ -1,10 +1,5 @@
 using System;
 using MongoDB.Bson;
-using Dalsalix.Ecap.Entities.PrimaryEntities.Actuators;
-using Dalsalix.Ecap.Entities.PrimaryEntities.Atomic;
-using Dalsalix.Ecap.Entities.PrimaryEntities.Common;
-using Dalsalix.Ecap.Entities.PrimaryEntities.Locks;
-using Dalsalix.Ecap.Entities.PrimaryEntities.UserManagement;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

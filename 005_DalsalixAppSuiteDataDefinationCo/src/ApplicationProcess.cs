@@ -1,11 +1,8 @@
 using System;
 using Dalsalix.AppSuite.DataDefination.Core;
-using Dalsalix.AppSuite.DataDefination.Core.System;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.AppSuite.DataDefination.Core.SqlAttributes;
-using Dalsalix.AppSuite.DataDefination.Core.SystemEntities.Base;
 
 
 
@@ -13,6 +10,8 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
     public partial class ApplicationProcess : IEntity, IWorkflowEntity
     {
+        public bool Completed { get; set; }
+
         /// <summary>
         /// Names here map one-to-one onto stored BSON element names, since no BsonElement attribute
         /// overrides them, so renaming a property orphans data already saved under the old name.

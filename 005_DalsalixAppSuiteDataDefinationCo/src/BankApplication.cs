@@ -321,4 +321,24 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 
         public string SwtRiskProfileChangeReason { get; set; }
     }
+
+    [BsonIgnoreExtraElements]
+    public class SwtDeathBeneficiary
+    {
+    }
+
+    [BsonIgnoreExtraElements]
+    public class SwtSurvivalBeneficiary
+    {
+    }
+
+    [BsonIgnoreExtraElements]
+    public class SwtPolicyholder
+    {
+    }
+
+    [BsonIgnoreExtraElements]
+    public class SWTBrokerInformation
+    {
+    }
 }

@@ -1,5 +1,3 @@
-using Dalsalix.AppSuite.Framework.Core.DataSource.Repository.Abstractions.Interfaces;
-
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
     /// <summary>

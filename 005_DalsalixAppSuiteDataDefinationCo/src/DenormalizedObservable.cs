@@ -1,6 +1,5 @@
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
-	using Dalsalix.AppSuite.Base.Core.PrimaryEntities;
 	using System.Collections.Generic;
 	
 	

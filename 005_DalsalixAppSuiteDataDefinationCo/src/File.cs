@@ -1,5 +1,15 @@
+using MongoDB.Bson.Serialization.Attributes;
+
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
+    /// <summary>
+    /// A stored file: the Structure whose Type is File (the default), beside Directory.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class File : Structure
+    {
+    }
+
     /// <summary>
     /// Numbered by position from 0, so Read is the default.
     /// </summary>

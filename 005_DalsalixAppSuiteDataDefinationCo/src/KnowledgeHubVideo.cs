@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.AppSuite.DataDefination.Core.Masters;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

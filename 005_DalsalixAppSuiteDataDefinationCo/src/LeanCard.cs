@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
 
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

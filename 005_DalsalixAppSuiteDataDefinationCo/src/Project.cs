@@ -1,7 +1,6 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
 
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

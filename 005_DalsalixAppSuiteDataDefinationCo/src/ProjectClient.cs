@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
 
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

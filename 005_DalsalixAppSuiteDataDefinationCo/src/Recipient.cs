@@ -1,4 +1,5 @@
 using System;
+using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.PlatformDataService;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {

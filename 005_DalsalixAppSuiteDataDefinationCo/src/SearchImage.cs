@@ -1,7 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
 using Dalsalix.Ecap.Entity;
-using Dalsalix.Ecap.Entity.Attributes;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {

@@ -1,4 +1,3 @@
-using Dalsalix.Ecap.Entity.Interfaces;
 using System;
 using System.ComponentModel.DataAnnotations;
 

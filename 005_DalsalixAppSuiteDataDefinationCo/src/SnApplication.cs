@@ -1,13 +1,9 @@
 using System;
-using Dalsalix.Ecap.Entity.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using DalsalixRepresentations;
 using Newtonsoft.Json;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.Constants;
-using Dalsalix.AppSuite.Workflows;
 
 
 

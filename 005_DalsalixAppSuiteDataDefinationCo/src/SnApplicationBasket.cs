@@ -1,12 +1,8 @@
-using Dalsalix.Ecap.Entity.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using DalsalixRepresentations;
 using Newtonsoft.Json;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.Constants;
-using Dalsalix.AppSuite.Workflows;
 
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

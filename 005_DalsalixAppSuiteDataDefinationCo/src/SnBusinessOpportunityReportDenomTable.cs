@@ -1,10 +1,7 @@
 using System;
-using Dalsalix.Ecap.Entity.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using DalsalixRepresentations;
 using MongoDB.Bson;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.Constants;
 using Newtonsoft.Json;
 using MongoDB.Bson.Serialization.Attributes;
 

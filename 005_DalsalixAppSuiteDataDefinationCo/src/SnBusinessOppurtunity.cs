@@ -1,11 +1,8 @@
 using System;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Ecap.Entity.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using DalsalixRepresentations;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.Constants;
 using Newtonsoft.Json;
 
 

@@ -1,11 +1,8 @@
 using System;
-using Dalsalix.Ecap.Entity.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using DalsalixRepresentations;
 using Newtonsoft.Json;
 using MongoDB.Bson;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.Constants;
 using MongoDB.Bson.Serialization.Attributes;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities

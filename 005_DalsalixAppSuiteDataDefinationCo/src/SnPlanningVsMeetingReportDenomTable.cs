@@ -1,9 +1,6 @@
-using Dalsalix.Ecap.Entity.Attributes;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using DalsalixRepresentations;
 using MongoDB.Bson;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.Constants;
 using Newtonsoft.Json;
 using MongoDB.Bson.Serialization.Attributes;
 

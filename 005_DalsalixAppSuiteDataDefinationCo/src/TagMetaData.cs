@@ -1,5 +1,4 @@
 using System;
-using Dalsalix.Ecap.Entities.PrimaryEntities.MicroServices;
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
     public class TagMetaData : IEntity

@@ -48,8 +48,8 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.BRATEDOR
             get;
             set;
         }
-        private SimulationStatus _simulationStatus;
-        public SimulationStatus SimulationStatus
+        private PoolingIllustrationResultStatus _simulationStatus;
+        public PoolingIllustrationResultStatus SimulationStatus
         {
             get
             {
@@ -84,7 +84,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.BRATEDOR
     /// <summary>
     /// Saved is zero, so a result whose status was never set reads as Saved.
     /// </summary>
-    public enum SimulationStatus
+    public enum PoolingIllustrationResultStatus
     {
         Saved,
         [Display(Name = "Under Simulation")]

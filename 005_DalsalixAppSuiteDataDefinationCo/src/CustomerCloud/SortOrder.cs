@@ -1,7 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Ecap.Entity;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.Ecap.Entity.Models;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.CustomerCloud
 {

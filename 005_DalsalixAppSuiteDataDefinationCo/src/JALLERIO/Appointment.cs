@@ -1,5 +1,4 @@
 using System;
-using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.Appointment;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.JALLERIO
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Ecap.Entity;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.Ecap.Entity.Models;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.Melrelia
 {

@@ -1,7 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.CustomerCloud;
 using Dalsalix.Ecap.Entity;
-using Dalsalix.Ecap.Entity.Models;
 using System;
 using System.Collections.Generic;
 

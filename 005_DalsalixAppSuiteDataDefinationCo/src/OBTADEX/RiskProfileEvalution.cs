@@ -1,9 +1,7 @@
 using System;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
 using System.ComponentModel.DataAnnotations;
 using MongoDB.Bson.Serialization.Attributes;
 using MongoDB.Bson.Serialization.IdGenerators;
-using Dalsalix.Ecap.Entity.MetaData;
 using MongoDB.Bson;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.OBTADEX

@@ -31,14 +31,14 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.JALLERIO.Unified
         /// TherapyMethods and Methods are two separate lists of the same type; filling one does not
         /// fill the other.
         /// </summary>
-        public List<JALLERIOMethod> TherapyMethods { get; set; }
+        public List<Method> TherapyMethods { get; set; }
         public bool Accessibility { get; set; }
         public bool HomeVisit { get; set; }
         public bool BookAppointment { get; set; }
         public List<string> Amenities { get; set; }
         public string OpeningHours { get; set; }
         public bool IsOpen { get; set; }
-        public List<JALLERIOMethod> Methods { get; set; }
+        public List<Method> Methods { get; set; }
         public bool RecordingStop { get; set; }
     }
 

@@ -1,5 +1,3 @@
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
-using Dalsalix.Ecap.Entity.Attributes;
 using System;
 using DalsalixBaseEntity=Dalsalix.Ecap.Entity;
 

@@ -1,8 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Ecap.Entity;
-using Dalsalix.Ecap.Entity.Interfaces;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.Ecap.Entity.Models;
 using System;
 using System.ComponentModel.DataAnnotations;
 

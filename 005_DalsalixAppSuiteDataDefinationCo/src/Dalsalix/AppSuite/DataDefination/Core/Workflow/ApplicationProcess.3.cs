@@ -2,8 +2,6 @@ using System;
 using MongoDB.Bson;
 using Dalsalix.Ecap.Entity;
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.Ecap.Entity.MetaDataAttributes.ValidationAttributes;
-using Dalsalix.Ecap.Entity.Models;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.Workflow
 {

@@ -1,5 +1,4 @@
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
-using Dalsalix.Ecap.SetApps.MetaDataAttributes;
 using Dalsalix.Ecap.Entity;
 using System.ComponentModel.DataAnnotations;
 using MongoDB.Bson.Serialization.Attributes;

@@ -5,6 +5,8 @@ namespace Dalsalix.AppSuite.DataDefination.Core.Workflow
 
     public partial class ApplicationProcess : EntityBase, IWorkflowEntity
     {
+        public bool Completed { get; set; }
+
         /// <summary>
         /// This partial class part holds flat, per-person copies of each form section. A suffix
         /// picks the copy: "2nd" or "3rd" for the additional policyholders, and "C2", "R2" or "P2"

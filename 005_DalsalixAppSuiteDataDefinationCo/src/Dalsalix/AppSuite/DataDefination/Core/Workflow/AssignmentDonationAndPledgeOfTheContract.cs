@@ -5,6 +5,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.Workflow
 
     public partial class AssignmentDonationAndPledgeOfTheContract : EntityBase, IWorkflowEntity
     {
+        public bool Completed { get; set; }
 
         #region Selection - Budget and Investment Strategy
         #region A - Specialized Life Insurance contract selection and budget

@@ -1,6 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
-using Dalsalix.Ecap.Entity.Attributes;
 using MongoDB.Bson.Serialization.Attributes;
 using DalsalixBaseEntity=Dalsalix.Ecap.Entity;
 

@@ -1,6 +1,4 @@
 using System;
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
-using Dalsalix.Ecap.Entity.Attributes;
 using MongoDB.Bson.Serialization.Attributes;
 using DalsalixBaseEntity=Dalsalix.Ecap.Entity;
 

@@ -1,5 +1,3 @@
-using Dalsalix.AppSuite.DataDefination.Core.Attributes;
-using Dalsalix.Ecap.Entity.Attributes;
 using System.Xml.Serialization;
 using MongoDB.Bson.Serialization.Attributes;
 using DalsalixBaseEntity = Dalsalix.Ecap.Entity;

@@ -9,7 +9,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.Workflow
         public string CountryName { get; set; }
         public string CountryCode { get; set; }
         public string Product { get; set; }
-        public string Language { get; set; }
+        public override string Language { get; set; }
         public string CompetencyCenter { get; set; }
         public string PolicyChangeDocument { get; set; }
         public string Category { get; set; }
