@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Dalsalix.Ecap.Entity.PrimaryEntities.Pagination;
 using System;
 using System.Collections.Generic;
 using System.Net;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Dalsalix.AppSuite.DataDefination.Core;
-using Dalsalix.AppSuite.DataDefination.Core.DataEntities;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
 
 namespace Dalsalix.AppSuite.Common

@@ -1,5 +1,4 @@
 using FluentValidation.Results;
-using Dalsalix.Ecap.Entity.Interfaces;
 
 namespace Dalsalix.AppSuite.Common.CommonValidators
 {

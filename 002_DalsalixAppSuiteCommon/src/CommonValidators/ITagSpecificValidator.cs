@@ -1,6 +1,5 @@
 using FluentValidation;
 using FluentValidation.Results;
-using Dalsalix.Ecap.Entity.Interfaces;
 using Dalsalix.AppSuite.DataDefination.Core;
 
 namespace Dalsalix.AppSuite.Common.CommonValidators

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using FluentValidation;
 using FluentValidation.Results;
-using Dalsalix.Ecap.Entity.Interfaces;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.Logger;
 using Dalsalix.AppSuite.Common.Repositories;

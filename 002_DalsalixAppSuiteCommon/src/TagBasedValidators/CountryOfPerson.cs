@@ -7,6 +7,7 @@ using Dalsalix.AppSuite.Common.CommonValidators;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
+using Country = Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.Country;
 using Dalsalix.AppSuite.Logger;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators

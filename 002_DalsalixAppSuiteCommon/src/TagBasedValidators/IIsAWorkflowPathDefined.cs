@@ -4,9 +4,7 @@ using Dalsalix.AppSuite.DataDefination.Core;
 using FluentValidation;
 using FluentValidation.Results;
 using Dalsalix.AppSuite.Common.TagBasedValidators;
-using Dalsalix.AppSuite.DataDefination.Core.IEntityFactory;
 using Dalsalix.AppSuite.Common.CommonValidators;
-using Dalsalix.AppSuite.DataDefination.CoreDD.IEntityFactoryDD;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators

@@ -5,9 +5,7 @@ using Dalsalix.AppSuite.Logger;
 using FluentValidation;
 using FluentValidation.Results;
 using Dalsalix.AppSuite.Common.TagBasedValidators;
-using Dalsalix.AppSuite.DataDefination.Core.IEntityFactory;
 using Dalsalix.AppSuite.Common.CommonValidators;
-using Dalsalix.AppSuite.DataDefination.CoreDD.IEntityFactoryDD;
 
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {

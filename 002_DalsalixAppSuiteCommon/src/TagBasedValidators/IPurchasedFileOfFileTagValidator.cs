@@ -1,5 +1,4 @@
 using Dalsalix.AppSuite.DataDefination.Core;
-using Dalsalix.AppSuite.DataDefination.Core.MetaDatas;
 using System.Linq.Expressions;
 using FluentValidation;
 using Dalsalix.AppSuite.Common.CommonValidators;

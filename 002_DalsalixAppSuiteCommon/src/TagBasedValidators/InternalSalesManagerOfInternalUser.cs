@@ -3,9 +3,7 @@ using FluentValidation.Results;
 using Dalsalix.AppSuite.Common.CommonValidators;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.DataDefination.Core;
-using Dalsalix.AppSuite.DataDefination.Core.IEntityFactory;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
-using Dalsalix.AppSuite.DataDefination.CoreDD.IEntityFactoryDD;
 
 using Dalsalix.AppSuite.Logger;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using Dalsalix.AppSuite.Common.CommonValidators;
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
 using Dalsalix.AppSuite.Common.Repositories;
-using Dalsalix.AppSuite.DataDefination.Core.Tags;
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
      public class ProfileImageOfCustomer : ITagSpecificValidator

@@ -3,7 +3,6 @@ using Dalsalix.AppSuite.DataDefination.Core;
 using FluentValidation;
 using FluentValidation.Results;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
-using Dalsalix.AppSuite.DataDefination.Core.Tags;
 using Dalsalix.AppSuite.Logger;
 using Dalsalix.AppSuite.Common.Repositories;
 using System.Reflection;

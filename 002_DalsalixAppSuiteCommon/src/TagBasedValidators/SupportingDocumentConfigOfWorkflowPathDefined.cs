@@ -2,9 +2,7 @@ using FluentValidation;
 using FluentValidation.Results;
 using Dalsalix.AppSuite.Common.Repositories;
 using Dalsalix.AppSuite.Common.TagBasedValidators;
-using Dalsalix.AppSuite.DataDefination.Core.IEntityFactory;
 using System.Collections.Generic;
-using Dalsalix.AppSuite.DataDefination.CoreDD.IEntityFactoryDD;
 
 using Dalsalix.AppSuite.DataDefination.Core;
 using Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities;
