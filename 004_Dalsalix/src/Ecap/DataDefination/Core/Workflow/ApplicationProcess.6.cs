@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Ecap.Entity;
-using Dalsalix.Ecap.Entity.CustomAttribute;
 
 
 namespace Dalsalix.Ecap.DataDefination.Core.Workflow

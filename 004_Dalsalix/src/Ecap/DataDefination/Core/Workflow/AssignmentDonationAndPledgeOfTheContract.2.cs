@@ -1,7 +1,5 @@
 using Dalsalix.Ecap.Entity.MetaDataAttributes;
 using System.ComponentModel.DataAnnotations;
-using Dalsalix.Ecap.Entity.BsonSerializers;
-using Dalsalix.Ecap.Entity.Utils;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Ecap.Entity;
 

@@ -4,6 +4,8 @@ namespace Dalsalix.Ecap.DataDefination.Core.Workflow
 {
     public partial class AssignmentDonationAndPledgeOfTheContract : EntityBase, IWorkflowEntity
     {
+        public bool Completed { get; set; }
+
         /// <summary>
         /// The fund choice values are plain strings. Nothing in this record checks their format or
         /// whether one is filled, so an empty or null slot is valid here.

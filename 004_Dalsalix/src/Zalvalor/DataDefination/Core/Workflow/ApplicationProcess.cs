@@ -7,6 +7,7 @@ namespace Dalsalix.Zalvalor.DataDefination.Core.Workflow
 {
    public partial class ApplicationProcess : EntityBase,IWorkflowEntity
     {
+        public bool Completed { get; set; }
 
         #region KYC History
         /*Policyholder three*/

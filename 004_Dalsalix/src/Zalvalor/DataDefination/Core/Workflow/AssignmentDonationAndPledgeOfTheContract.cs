@@ -1,11 +1,11 @@
 using System.ComponentModel.DataAnnotations;
 using Dalsalix.Zalvalor.Entity;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entity.Interfaces;
 namespace Dalsalix.Zalvalor.DataDefination.Core.Workflow
 {
     public partial class AssignmentDonationAndPledgeOfTheContract : EntityBase, IWorkflowEntity
     {
+        public bool Completed { get; set; }
 
         /// <summary>
         /// Expansion flags for the fourth slot's extra ISIN rows 3 to 5. Together with

@@ -1,0 +1,11 @@
+namespace Dalsalix.Ecap.DataDefination.Core.Workflow
+{
+    /// <summary>
+    /// Lets code read or set a completion flag on any workflow entity without knowing its concrete
+    /// type.
+    /// </summary>
+    public interface IWorkflowEntity
+    {
+        bool Completed { get; set; }
+    }
+}
