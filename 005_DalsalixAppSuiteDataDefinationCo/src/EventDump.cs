@@ -1,3 +1,4 @@
+using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
 
@@ -7,6 +8,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
     /// Event record with VIP and public date ranges; hours and times are kept as strings, so no
     /// parsing or range check happens here.
     /// </summary>
+    [BsonNoId] // the document id is the inherited ItemId; Id is kept as an element of its own
     public  class EventDump : IEntity
     {
         public int Id { get; set; }

@@ -1,3 +1,4 @@
+using MongoDB.Bson.Serialization.Attributes;
 using System.Collections.Generic;
 
 
@@ -7,6 +8,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
     /// Exhibited vehicle record; technical values such as HorsePower, Torque and Displacement are
     /// strings, so units and formats are whatever the source wrote.
     /// </summary>
+    [BsonNoId] // the document id is the inherited ItemId; Id is kept as an element of its own
     public class ExhibitBump :IEntity
     {
         public int Id { get; set; }

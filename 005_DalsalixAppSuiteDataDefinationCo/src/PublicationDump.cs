@@ -1,7 +1,9 @@
+using MongoDB.Bson.Serialization.Attributes;
 using System.Collections.Generic;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
+    [BsonNoId] // the document id is the inherited ItemId; Id is kept as an element of its own
     public class PublicationDump : IEntity
     {
         public int Id { get; set; }

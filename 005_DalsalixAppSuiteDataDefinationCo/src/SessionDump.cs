@@ -1,3 +1,4 @@
+using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
 
@@ -7,6 +8,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
     /// <summary>
     /// Program session record within an event, found through the EventId string.
     /// </summary>
+    [BsonNoId] // the document id is the inherited ItemId; Id is kept as an element of its own
     public class SessionDump : IEntity
     {
         public int Id { get; set; }

@@ -1,9 +1,12 @@
+using MongoDB.Bson.Serialization.Attributes;
+
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
 {
     /// <summary>
     /// On-site shop record within an event; opening and closing hours are strings with no ordering
     /// enforced.
     /// </summary>
+    [BsonNoId] // the document id is the inherited ItemId; Id is kept as an element of its own
     public class ShopDump : IEntity
     {
 

@@ -1,3 +1,4 @@
+using MongoDB.Bson.Serialization.Attributes;
 using System.Collections.Generic;
 
 namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.JALLERIO.UnifiedSearch
@@ -6,6 +7,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.JALLERIO.Unified
     /// Search result record for a care provider; none of the lists are initialised here, so each
     /// may be null after construction or deserialisation.
     /// </summary>
+    [BsonNoId] // the document id is the inherited ItemId; Id is kept as an element of its own
     public class FitnessCenter : IEntity
     {
             public string Id { get; set; }
