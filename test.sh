@@ -8,6 +8,11 @@ dotnet build Dalsalix.AppSuite.sln -c Release -nologo -v q || exit 1
 pids=()
 cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; }
 trap cleanup EXIT
+redis-server --port 6389 --bind 127.0.0.1 --daemonize no --save '' --appendonly no >/dev/null & pids+=($!)
+mono stubs/ServiceStandIns/bin/Release/net48/ServiceStandIns.exe 5080 DeleteFile >/dev/null & pids+=($!)
+for port in 6389 5080; do
+  for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.2; done
+done
 
 out=$(mktemp)
 dotnet test Tests/Dalsalix.AppSuite.Tests.csproj -c Release --no-build -nologo 2>&1 | tee "$out"
