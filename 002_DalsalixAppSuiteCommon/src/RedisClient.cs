@@ -10,7 +10,7 @@ namespace Dalsalix.AppSuite.Common
     /// Thin wrapper over a shared multiplexer. Each call takes the default database and sends one
     /// command.
     /// </summary>
-    public class RedisClient : IRedisClient
+    public class RedisClient : IRedisClient, IKeyStore
     {
         private readonly ConnectionMultiplexer connectionMultiplexer;
 
