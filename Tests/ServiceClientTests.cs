@@ -44,7 +44,7 @@ namespace Dalsalix.AppSuite.Tests
                 Assert.Equal("cc@127.0.0.1", (string)mail["Cc"][0]);
             }
             Assert.Equal("127.0.0.1", client.GetMailConfigurations().Single().Host);
-            Assert.Equal("welcome", client.GetTemplates().Single().ItemId);
+            Assert.Equal("Welcome", client.GetTemplates().Single().Name);
         }
 
         [Fact]

@@ -1,9 +1,0 @@
-using MongoDB.Bson.Serialization.Attributes;
-
-namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
-{
-    [BsonIgnoreExtraElements]
-    public class EmailTemplate : IEntity
-    {
-    }
-}
