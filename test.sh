@@ -9,6 +9,10 @@ pids=()
 cleanup() { for p in "${pids[@]}"; do kill "$p" 2>/dev/null; done; }
 trap cleanup EXIT
 
+# MongoDB stand-in (stubs/MongoStandIn) on the port of Tests/GlobalConfig.json
+mono stubs/MongoStandIn/bin/Release/net48/MongoStandIn.exe 27027 & pids+=($!)
+for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/27027) 2>/dev/null && break; sleep 0.2; done
+
 out=$(mktemp)
 dotnet test Tests/Dalsalix.AppSuite.Tests.csproj -c Release --no-build -nologo 2>&1 | tee "$out"
 summary=$(grep -E '(Passed|Failed)! +- ' "$out" | tail -1)
