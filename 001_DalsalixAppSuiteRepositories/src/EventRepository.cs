@@ -1,3 +1,4 @@
+using MongoDB.Bson;
 using MongoDB.Driver;
 using Dalsalix.AppSuite.Common;
 using Dalsalix.AppSuite.Common.Configs;
@@ -6,7 +7,7 @@ using Dalsalix.AppSuite.Common.Repositories;
 namespace Dalsalix.AppSuite.Repositories
 {
     /// <summary>
-    /// Insert has no body, so events passed to it are not stored.
+    /// Stores each event, as its own JSON, in the "Events" collection of the caller's database.
     /// </summary>
     public class EventRepository : IEventRepository
     {
@@ -21,7 +22,8 @@ namespace Dalsalix.AppSuite.Repositories
 
         public void Insert(Event commandEvent)
         {
-
+            dataContext.GetCollection<BsonDocument>(string.Format("{0}s", typeof(Event).Name))
+                       .InsertOne(BsonDocument.Parse(commandEvent.GetSerilizedEvent()));
         }
     }
 }
