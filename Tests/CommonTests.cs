@@ -124,7 +124,7 @@ namespace Dalsalix.AppSuite.Tests
         }
 
         [Theory]
-        [InlineData("StorageService", "GetFile", "storagequery", "Nobody", true)]
+        [InlineData("StorageService", "GetDirectory", "storagequery", "Nobody", true)]
         [InlineData("TenantManager", "CreateSite", "SiteManagerCommand", "TenantAdmin", true)]
         [InlineData("TenantManager", "CreateSite", "SiteManagerCommand", "AppUser", false)]
         [InlineData("TenantManager", "DeleteSite", "SiteManagerCommand", "TenantAdmin", false)]

@@ -177,7 +177,7 @@ namespace Dalsalix.AppSuite.Common
             {
                 ServiceName = PlatformServices.StorageService,
                 ControllerName = "StorageQuery",
-                ActionName = "GetDirectroy",
+                ActionName = "GetDirectory",
                 GrantedTo = new[] { BuiltInRoles.Anonymous }
             });
             grants.Add(new Grant
