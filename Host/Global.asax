@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Dalsalix.AppSuite.Host.WebApiApplication" Language="C#" %>
