@@ -49,6 +49,7 @@ namespace Dalsalix.AppSuite.Common
             var commandHandler = httpConfiguration.DependencyResolver.GetService(typeof(ICommandHandler<TCommand>)) as ICommandHandler<TCommand>;
 
             EcapLogger.CreateInfoLog(this.GetType(), MethodBase.GetCurrentMethod(), new Dictionary<string, object>(), $"commandHandler found {commandHandler != null}");
+            var commandEvent = new Event(command, typeof(TCommand), commandHandler?.GetType(), siteToken?.TenantId, siteToken?.UserId, EventType.Command);
 
             try
             {
@@ -65,7 +66,9 @@ namespace Dalsalix.AppSuite.Common
                 EcapLogger.CreateExceptionLog(this.GetType(), MethodBase.GetCurrentMethod(), new Dictionary<string, object>(), e);
 
                 commandResponse.Errors = new FluentValidation.Results.ValidationResult(new List<FluentValidation.Results.ValidationFailure>() { new FluentValidation.Results.ValidationFailure("Exception", e.Message) });
+                commandEvent.SetException(e);
             }
+            eventStore.Log(commandEvent);
             return commandResponse;
         }
     }

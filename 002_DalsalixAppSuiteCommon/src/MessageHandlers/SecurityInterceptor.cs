@@ -74,6 +74,11 @@ namespace Dalsalix.AppSuite.Common.MessageHandlers
             
             var refererDomainName = request.Headers.Referrer.DnsSafeHost;
             var siteToken = PlatFormCookie.GetSiteToken(request, refererDomainName);
+            if (siteToken == null)
+            {
+                // The anonymous action CookieInterceptor let through: no user to check.
+                return await base.SendAsync(request, cancellationToken);
+            }
             var cookieDomainName = PlatFormCookie.GetCookieDomainName(request);
             var hasAccessResult = this.PerformSecurityCheck(query, siteToken, siteToken.sub, cookieDomainName);
             if (hasAccessResult == null || !hasAccessResult.Granted)
