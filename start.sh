@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the site on 127.0.0.1: builds the solution, starts redis-server (6389), the stubs/ stand-ins
-# that are built (MongoDB 27027, services 5080), fastcgi-mono-server4 (9000) and nginx (8080).
+# that are built (MongoDB 27027, services 5080, the Security stand-in refusing DeleteFile), fastcgi-mono-server4 (9000) and nginx (8080).
 # `bash start.sh stop` stops what it started. Pids, logs and nginx's files are kept in run/.
 set -u
 cd "$(dirname "$0")"
@@ -27,16 +27,16 @@ dotnet build Dalsalix.AppSuite.sln -c Release -nologo -v q || exit 1
 redis-server --port 6389 --bind 127.0.0.1 --daemonize yes --save '' --appendonly no \
     --pidfile "$run/redis.pid" --logfile "$run/logs/redis.log"
 
-standin() { # name exe port
+standin() { # name exe arguments
     if [ -f "$2" ]; then
-        nohup mono "$2" "$3" >"$run/logs/$1.log" 2>&1 &
+        nohup mono "$2" "${@:3}" >"$run/logs/$1.log" 2>&1 &
         echo $! >"$run/$1.pid"
     else
         echo "$2 not built: $1 stand-in not started"
     fi
 }
 standin mongo stubs/MongoStandIn/bin/Release/net48/MongoStandIn.exe 27027
-standin services stubs/ServiceStandIns/bin/Release/net48/ServiceStandIns.exe 5080
+standin services stubs/ServiceStandIns/bin/Release/net48/ServiceStandIns.exe 5080 DeleteFile
 
 # Web.config's GlobalConfigJsonPath is relative to the server's working folder, Host/.
 cd Host
@@ -68,4 +68,9 @@ http {
 }
 CONF
 nginx -p "$run" -c "$run/nginx.conf" || exit 1
+# The first request runs Application_Start; wait for the anonymous beacon.
+for _ in $(seq 60); do
+    curl -sf -o /dev/null -H "Referer: http://127.0.0.1/" http://127.0.0.1:8080/Authentication/GetBeacon && break
+    sleep 0.5
+done
 echo "The site: http://127.0.0.1:8080/  (stop: bash start.sh stop)"
