@@ -68,7 +68,7 @@ namespace Dalsalix.AppSuite.Common
                 commandResponse.Errors = new FluentValidation.Results.ValidationResult(new List<FluentValidation.Results.ValidationFailure>() { new FluentValidation.Results.ValidationFailure("Exception", e.Message) });
                 commandEvent.SetException(e);
             }
-            eventStore.Log(commandEvent);
+            eventStore?.Log(commandEvent);
             return commandResponse;
         }
     }
