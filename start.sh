@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the site on 127.0.0.1: builds the solution, starts redis-server (6389), the stubs/ stand-ins
-# that are built (MongoDB 27027, services 5080, the Security stand-in refusing DeleteFile), fastcgi-mono-server4 (9000) and nginx (8080).
+# (MongoDB 27027 holding the local site; Security, Mail, Storage and OAuth 5080, the Security
+# stand-in refusing DeleteFile), fastcgi-mono-server4 (9000) and nginx (8080).
 # `bash start.sh stop` stops what it started. Pids, logs and nginx's files are kept in run/.
 set -u
 cd "$(dirname "$0")"
@@ -35,7 +36,7 @@ standin() { # name exe arguments
         echo "$2 not built: $1 stand-in not started"
     fi
 }
-standin mongo stubs/MongoStandIn/bin/Release/net48/MongoStandIn.exe 27027
+standin mongo stubs/MongoStandIn/bin/Release/net48/MongoStandIn.exe 27027 stubs/MongoStandIn/local-site.json
 standin services stubs/ServiceStandIns/bin/Release/net48/ServiceStandIns.exe 5080 DeleteFile
 
 # Web.config's GlobalConfigJsonPath is relative to the server's working folder, Host/.

@@ -17,6 +17,8 @@ using Dalsalix.AppSuite.Host.Queries;
 using Dalsalix.AppSuite.Logger;
 using log4net.Appender;
 using log4net.Config;
+using MongoDB.Bson;
+using MongoDB.Driver;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -45,7 +47,7 @@ namespace Dalsalix.AppSuite.Tests
             }
         }
 
-        private static HttpConfiguration Site(Func<HttpRequestMessage, HttpResponseMessage> last = null)
+        private static HttpConfiguration Api(Func<HttpRequestMessage, HttpResponseMessage> last = null)
         {
             var config = new HttpConfiguration();
             WebApiConfig.Register(config);
@@ -71,9 +73,9 @@ namespace Dalsalix.AppSuite.Tests
             }
         }
 
-        private static string Cookie() => PlatFormCookie.CreateCookieForInternalCall(new List<SiteToken>
+        private static string Cookie(string tenantId = "tenant-1") => PlatFormCookie.CreateCookieForInternalCall(new List<SiteToken>
         {
-            SiteToken.CreateNew("tenant-1", "127.0.0.1", DateTime.UtcNow, DateTime.UtcNow.AddHours(1), "site-1", new[] { "Admin" }, "127.0.0.1", "session-1", "user-1", "Ann", "Site one", "ann")
+            SiteToken.CreateNew(tenantId, "127.0.0.1", DateTime.UtcNow, DateTime.UtcNow.AddHours(1), "site-1", new[] { "Admin" }, "127.0.0.1", "session-1", "user-1", "Ann", "Site one", "ann")
         }, "127.0.0.1").Value;
 
         private static string Body(HttpResponseMessage response) => response.Content.ReadAsStringAsync().Result;
@@ -84,12 +86,12 @@ namespace Dalsalix.AppSuite.Tests
             var request = new HttpRequestMessage(HttpMethod.Options, "http://127.0.0.1/Authentication/SaveUser");
             request.Headers.Add("Origin", "http://127.0.0.1");
             request.Headers.Add("Access-Control-Request-Headers", "content-type, x-requested-with");
-            var preflight = new HttpClient(new HttpServer(Site())).SendAsync(request).Result;
+            var preflight = new HttpClient(new HttpServer(Api())).SendAsync(request).Result;
             Assert.Equal(HttpStatusCode.OK, preflight.StatusCode);
             Assert.Equal("content-type, x-requested-with", string.Join(", ", preflight.Headers.GetValues("Access-Control-Allow-Headers")));
             Assert.Equal("http://127.0.0.1", preflight.Headers.GetValues("Access-Control-Allow-Origin").Single());
 
-            var anonymous = Send(Site(), HttpMethod.Get, "Authentication/GetBeacon", referer: null);
+            var anonymous = Send(Api(), HttpMethod.Get, "Authentication/GetBeacon", referer: null);
             Assert.Equal(HttpStatusCode.Unauthorized, anonymous.StatusCode);
             Assert.Contains("REFFER_HEADER_MISSING", Body(anonymous));
         }
@@ -97,19 +99,50 @@ namespace Dalsalix.AppSuite.Tests
         [Fact]
         public void WithoutTheSiteTokenCookieOnlyTheBeaconAnswersAndTheSecurityServiceDecidesTheRest()
         {
-            var refused = Send(Site(), HttpMethod.Get, "Authentication/GetSite?HostName=none");
+            var refused = Send(Api(), HttpMethod.Get, "Authentication/GetSite?HostName=none");
             Assert.Equal(HttpStatusCode.Unauthorized, refused.StatusCode);
             Assert.Contains("NO ELIGIBLE COOKIE FOUND FOR HOSTNAME = 127.0.0.1", Body(refused));
 
-            var beacon = Send(Site(), HttpMethod.Get, "Authentication/GetBeacon", origin: "http://127.0.0.1");
+            var beacon = Send(Api(), HttpMethod.Get, "Authentication/GetBeacon", origin: "http://127.0.0.1");
             Assert.Equal(HttpStatusCode.OK, beacon.StatusCode);
             Assert.Equal("http://127.0.0.1", beacon.Headers.GetValues("Access-Control-Allow-Origin").Single());
 
             // test.sh starts the Security stand-in refusing DeleteFile.
-            var denied = Send(Site(), HttpMethod.Get, "Authentication/DeleteFile", Cookie());
+            var denied = Send(Api(), HttpMethod.Get, "Authentication/DeleteFile", Cookie());
             Assert.Equal(HttpStatusCode.Unauthorized, denied.StatusCode);
             Assert.Contains("Access to Authentication/DeleteFile is denied", Body(denied));
-            Assert.Equal(HttpStatusCode.OK, Send(Site(), HttpMethod.Get, "Authentication/GetBeacon", Cookie()).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Send(Api(), HttpMethod.Get, "Authentication/GetBeacon", Cookie()).StatusCode);
+        }
+
+        [Fact]
+        public void TheCommandValidatesTheUserByItsTagsAndIsRecordedAsAnEvent()
+        {
+            var tenant = "tenant-" + Mongo.Run;
+            var id = Guid.NewGuid().ToString("N");
+            Func<string, JObject> save = tag => JObject.Parse(Body(Send(Api(), HttpMethod.Post, "Authentication/SaveUser", Cookie(tenant),
+                "{\"EntityName\":\"User\",\"User\":{\"ItemId\":\"" + id + "\",\"Language\":\"EN\",\"Tags\":[\"" + tag + "\"]}}")));
+
+            Assert.Equal(0, (int)save("Friend")["StatusCode"]);
+            var refused = save("bad_tag");
+            Assert.Equal(1, (int)refused["StatusCode"]);
+            Assert.Contains("invalid character", (string)refused["ErrorMessages"][0]);
+
+            var events = Mongo.Database("ChangeLogs").GetCollection<BsonDocument>("Events")
+                .Find(Builders<BsonDocument>.Filter.Eq("TenantId", tenant)).ToList();
+            Assert.Equal(2, events.Count);
+            Assert.All(events, e => Assert.Contains(id, e["SerilizedCommand"].AsString));
+            Assert.All(events, e => Assert.Equal("user-1", e["UserId"].AsString));
+        }
+
+        [Fact]
+        public void TheQueryAnswersTheSiteOfTheHostNameFromTheRegistry()
+        {
+            var site = new Site { ItemId = Guid.NewGuid().ToString("N"), HostName = Mongo.Run + ".host.test", TenantId = "tenant-1" };
+            Mongo.Database("TenantRegistrations").GetCollection<Site>("Sites").InsertOne(site);
+
+            var result = JObject.Parse(Body(Send(Api(), HttpMethod.Get, "Authentication/GetSite?HostName=" + site.HostName, Cookie())));
+            Assert.Equal(0, (int)result["StatusCode"]);
+            Assert.Equal(site.ItemId, (string)result["Site"]["ItemId"]);
         }
 
         private class ThrowingRepository : ICommonRepository
@@ -148,7 +181,7 @@ namespace Dalsalix.AppSuite.Tests
             var appender = new MemoryAppender();
             BasicConfigurator.Configure(log4net.LogManager.GetRepository(typeof(TraceExceptionLogger).Assembly), appender);
             // Browsers send "Origin: null" from sandboxed pages; CorsHandler makes a Uri of it.
-            var response = Send(Site(), HttpMethod.Get, "Authentication/GetBeacon", origin: "null", referer: null);
+            var response = Send(Api(), HttpMethod.Get, "Authentication/GetBeacon", origin: "null", referer: null);
             Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
             var logged = appender.GetEvents().Single(e => e.LoggerName == typeof(TraceExceptionLogger).FullName);
             Assert.StartsWith("Unhandled exception thrown in GET for request http://127.0.0.1/Authentication/GetBeacon: System.UriFormatException", logged.RenderedMessage);
@@ -160,7 +193,7 @@ namespace Dalsalix.AppSuite.Tests
             var claims = new[] { "tenant_id", "site_id", "origin", "session_id", "user_id", "display_name", "site_name", "user_name" }
                 .Select(type => new Claim(type, type + "-value")).Concat(new[] { new Claim(ClaimTypes.Role, "Admin"), new Claim(ClaimTypes.Role, "User") });
             SiteToken token = null, anonymous = null;
-            var config = Site(request =>
+            var config = Api(request =>
             {
                 var provider = (ISiteTokenProvider)request.GetConfiguration().DependencyResolver.GetService(typeof(ISiteTokenProvider));
                 anonymous = provider.CurrentSiteToken;

@@ -46,7 +46,8 @@ namespace Dalsalix.AppSuite.Host
             container.Register<IEventRepository>(() => new EventRepository(GlobalConfigs.AppSettings.ChangeLogDb), Lifestyle.Singleton);
             container.Register<IEventStore, EventStore>();
             container.Register<ICommonRepository, CommonRepository>();
-//VR
+            // Each tenant's entities are in the database named by its id.
+            container.Register<IValidationRepository>(() => new ValidationRepository(container.GetInstance<SiteToken>().TenantId), Lifestyle.Scoped);
             container.Register<ITagBasedValidatorProvider, TagBasedValidatorProvider>();
             container.Register<ITagBasedValidationEngine, TagBasedValidationEngine>();
             container.Register<IBaseEntityValidator, BaseEntityValidator>();

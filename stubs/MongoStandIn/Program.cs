@@ -3,7 +3,7 @@
 // MongoDB.Driver 2.30 uses: the OP_QUERY isMaster handshake and OP_MSG commands (insert, find,
 // isMaster/hello heartbeats, endSessions). Documents are kept in memory per database and
 // collection; find evaluates equality (also array-contains), $and, $or, $in, $all and $ne filters,
-// sort, skip and limit. Usage: mono MongoStandIn.exe PORT (listens on 127.0.0.1:PORT).
+// sort, skip and limit. Usage: mono MongoStandIn.exe PORT [SEED.json] (listens on 127.0.0.1:PORT).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +24,10 @@ namespace MongoStandIn
 
         public static void Main(string[] args)
         {
+            // An optional JSON file {"database.collection": [documents]} is loaded first (start.sh: the local site).
+            if (args.Length > 1)
+                foreach (var element in BsonDocument.Parse(File.ReadAllText(args[1])))
+                    Collections[element.Name] = element.Value.AsBsonArray.Select(d => d.AsBsonDocument).ToList();
             var listener = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
             listener.Start();
             Console.WriteLine("MongoDB stand-in listening on 127.0.0.1:{0}", args[0]);
