@@ -1,3 +1,6 @@
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Dalsalix.AppSuite.Common.Configs;
 
@@ -13,13 +16,21 @@ namespace Dalsalix.AppSuite.Tests
     internal static class TestSettings
     {
         /// <summary>
-        /// Under Mono, once System.Web is loaded (HttpUtility, HostingEnvironment),
-        /// ConfigurationManager.AppSettings reads empty: GlobalConfigs reads its path before any test runs.
+        /// Under Mono (bug 20196), once System.Web is loaded (HttpUtility, HostingEnvironment: GlobalConfigs
+        /// loads it) ConfigurationManager.AppSettings no longer reads the test's App.config: its settings
+        /// are read before any test runs and put back.
         /// </summary>
         [ModuleInitializer]
-        internal static void ReadGlobalConfigs()
+        internal static void KeepAppSettings()
         {
+            var appSettings = new NameValueCollection(ConfigurationManager.AppSettings);
             var settings = GlobalConfigs.AppSettings;
+            var current = ConfigurationManager.AppSettings;
+            if (current["GlobalConfigJsonPath"] == null)
+            {
+                typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(current, false);
+                current.Add(appSettings);
+            }
         }
     }
 }
