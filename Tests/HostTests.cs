@@ -126,6 +126,7 @@ namespace Dalsalix.AppSuite.Tests
             var refused = save("bad_tag");
             Assert.Equal(1, (int)refused["StatusCode"]);
             Assert.Contains("invalid character", (string)refused["ErrorMessages"][0]);
+            Assert.Equal("Tags[0]", (string)refused["Errors"]["Errors"][0]["PropertyName"]);
 
             var events = Mongo.Database("ChangeLogs").GetCollection<BsonDocument>("Events")
                 .Find(Builders<BsonDocument>.Filter.Eq("TenantId", tenant)).ToList();

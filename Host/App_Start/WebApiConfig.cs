@@ -9,6 +9,7 @@ using Dalsalix.AppSuite.Host.Commands;
 using Dalsalix.AppSuite.Host.Queries;
 using Dalsalix.AppSuite.Logger;
 using Dalsalix.AppSuite.Repositories;
+using Newtonsoft.Json.Serialization;
 using SimpleInjector;
 using SimpleInjector.Integration.WebApi;
 
@@ -25,6 +26,8 @@ namespace Dalsalix.AppSuite.Host
         public static void Register(HttpConfiguration config)
         {
             config.Routes.MapHttpRoute("DefaultApi", "{controller}/{action}");
+            // FluentValidation's results are [Serializable]: answer them by their properties, not their fields.
+            config.Formatters.JsonFormatter.SerializerSettings.ContractResolver = new DefaultContractResolver();
 
             config.MessageHandlers.Add(new CorsHandler());
             config.MessageHandlers.Add(new CookieInterceptor(ServiceName));
