@@ -13,8 +13,8 @@ using SimpleInjector;
 using SimpleInjector.Integration.WebApi;
 using Xunit;
 
-// Under Mono, ConfigurationManager read for the first time on several threads at once can give a
-// null GlobalConfigJsonPath, which GlobalConfigs then keeps for good: tests run one at a time.
+// The tests share log4net's configuration, the process-wide GlobalConfigs (see TestSettings.cs) and
+// the servers of test.sh: they run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Dalsalix.AppSuite.Tests
