@@ -11,7 +11,7 @@ trap cleanup EXIT
 redis-server --port 6389 --bind 127.0.0.1 --daemonize no --save '' --appendonly no >/dev/null & pids+=($!)
 mono stubs/ServiceStandIns/bin/Release/net48/ServiceStandIns.exe 5080 DeleteFile >/dev/null & pids+=($!)
 mono stubs/MongoStandIn/bin/Release/net48/MongoStandIn.exe 27027 & pids+=($!)
-# the ports of Tests/GlobalConfig.json
+# the ports of Host/App_Data/GlobalConfig.json, which the tests read too
 for port in 6389 5080 27027; do
   for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.2; done
 done

@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Dalsalix.AppSuite.Tests
 {
-    // These run against the MongoDB stand-in that test.sh starts (Tests/GlobalConfig.json); each
+    // These run against the MongoDB stand-in that test.sh starts (Host/App_Data/GlobalConfig.json); each
     // class writes to names of its own run, so a stand-in that is already running does no harm.
     public static class Mongo
     {
