@@ -190,6 +190,13 @@ namespace Dalsalix.AppSuite.Tests
             Assert.Equal(string.Empty, DynamicQueryResponseBuilder.ParseJson(items.Find(DataHelpers.CreateDocumentIDFilter("none"))));
             Assert.Equal("second", DynamicQueryResponseBuilder.CreateTextResponse(1, items.Find(GenericDataHelpers<BsonDocument>.CreateDocumentIDFilter("b")), new[] { "name" }));
             Assert.Null(DynamicQueryResponseBuilder.CreateTextResponse(1, all, new string[0]));
+
+            // Aggregate output is enveloped as it is stored: _id and _t stay.
+            var aggregate = items.Aggregate().Match(Builders<BsonDocument>.Filter.Gt("Rank", 0)).Sort(new BsonDocument("Rank", -1));
+            var aggregated = JObject.Parse(DynamicQueryResponseBuilder.CreateJsonResponse(2, aggregate));
+            Assert.Equal(new[] { "a", "b" }, aggregated["Results"].Select(r => (string)r["_id"]));
+            Assert.Equal("Part", (string)aggregated["Results"][0]["Part"]["_t"]);
+            Assert.Equal("first", DynamicQueryResponseBuilder.CreateTextResponse(2, aggregate, new[] { "NAME" }));
         }
     }
 }

@@ -1,9 +1,13 @@
 // MongoStandIn: a stand-in for a MongoDB server, for the tests and the local start (no MongoDB
 // server can be had on these machines). It speaks the part of the MongoDB wire protocol that
 // MongoDB.Driver 2.30 uses: the OP_QUERY isMaster handshake and OP_MSG commands (insert, find,
-// isMaster/hello heartbeats, endSessions). Documents are kept in memory per database and
-// collection; find evaluates equality (also array-contains), $and, $or, $in, $all and $ne filters,
-// sort, skip and limit. Usage: mono MongoStandIn.exe PORT [SEED.json] (listens on 127.0.0.1:PORT).
+// aggregate, update, isMaster/hello heartbeats, endSessions). Documents are kept in memory per
+// database and collection; an insert of an _id already stored is refused with error 11000. Filters
+// evaluate equality (also array-contains), $and, $or, $in, $all, $ne, $gt, $gte, $lt and $lte; find
+// applies sort, skip, limit and a projection of fields given 1 or 0; aggregate runs the stages
+// $match, $sort, $skip, $limit and $project; update applies $set and $inc. Any other command,
+// stage or operator is answered with ok: 0 and an errmsg, and the stand-in keeps serving.
+// Usage: mono MongoStandIn.exe PORT [SEED.json] (listens on 127.0.0.1:PORT).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -90,7 +94,7 @@ namespace MongoStandIn
                         else return;
                     }
                 }
-                catch (IOException) { }
+                catch (Exception) { }
             }
         }
 
@@ -99,6 +103,7 @@ namespace MongoStandIn
             var name = command.GetElement(0).Name;
             var database = command.GetValue("$db", "admin").AsString;
             lock (Collections)
+            try
             {
                 switch (name.ToLowerInvariant())
                 {
@@ -113,27 +118,96 @@ namespace MongoStandIn
                     case "insert":
                         var inserted = sequences.TryGetValue("documents", out var documents) ? documents
                             : command["documents"].AsBsonArray.Select(d => d.AsBsonDocument).ToList();
-                        Collection(database, command["insert"].AsString).AddRange(inserted);
-                        return new BsonDocument { { "n", inserted.Count }, { "ok", 1 } };
+                        var collection = Collection(database, command["insert"].AsString);
+                        var writeErrors = new BsonArray();
+                        var stored = 0;
+                        for (var i = 0; i < inserted.Count && (writeErrors.Count == 0 || !command.GetValue("ordered", true).ToBoolean()); i++)
+                            if (inserted[i].TryGetValue("_id", out var id) && collection.Any(d => d.TryGetValue("_id", out var other) && other.CompareTo(id) == 0))
+                                writeErrors.Add(new BsonDocument { { "index", i }, { "code", 11000 }, { "errmsg", "E11000 duplicate key error collection: "
+                                    + database + "." + command["insert"].AsString + " index: _id_ dup key: " + new BsonDocument("_id", id) } });
+                            else
+                            {
+                                collection.Add(inserted[i]);
+                                stored++;
+                            }
+                        var insertReply = new BsonDocument { { "n", stored }, { "ok", 1 } };
+                        return writeErrors.Count == 0 ? insertReply : insertReply.Add("writeErrors", writeErrors);
                     case "find":
-                        var filter = command.GetValue("filter", new BsonDocument()).AsBsonDocument;
-                        var found = Collection(database, command["find"].AsString).Where(d => Matches(d, filter));
-                        if (command.TryGetValue("sort", out var sort))
-                            found = found.OrderBy(d => d, Comparer<BsonDocument>.Create((a, b) => sort.AsBsonDocument
-                                .Select(s => s.Value.ToInt32() * Get(a, s.Name).CompareTo(Get(b, s.Name))).FirstOrDefault(c => c != 0)));
-                        found = found.Skip(command.GetValue("skip", 0).ToInt32());
-                        var limit = Math.Abs(command.GetValue("limit", 0).ToInt64());
-                        if (limit != 0) found = found.Take((int)limit);
-                        return new BsonDocument
+                        var found = Collection(database, command["find"].AsString).Where(d => Matches(d, command.GetValue("filter", new BsonDocument()).AsBsonDocument));
+                        foreach (var option in new[] { "sort", "skip", "limit", "projection" })
+                            if (command.TryGetValue(option, out var argument)) found = Apply(found, "$" + option, argument);
+                        return Cursor(database, command["find"].AsString, found);
+                    case "aggregate":
+                        var results = Collection(database, command["aggregate"].AsString).AsEnumerable();
+                        foreach (var stage in command["pipeline"].AsBsonArray.Select(s => s.AsBsonDocument.GetElement(0)))
+                            results = Apply(results, stage.Name, stage.Value);
+                        return Cursor(database, command["aggregate"].AsString, results);
+                    case "update":
+                        int matched = 0, modified = 0;
+                        foreach (var update in sequences.TryGetValue("updates", out var updates) ? updates : command["updates"].AsBsonArray.Select(u => u.AsBsonDocument))
                         {
-                            { "cursor", new BsonDocument { { "firstBatch", new BsonArray(found) }, { "id", 0L }, { "ns", database + "." + command["find"].AsString } } },
-                            { "ok", 1 }
-                        };
+                            var operations = update["u"].AsBsonDocument;
+                            if (operations.Any(o => o.Name != "$set" && o.Name != "$inc"))
+                                throw new NotSupportedException("update " + operations.GetElement(0).Name);
+                            var targets = Collection(database, command["update"].AsString).Where(d => Matches(d, update["q"].AsBsonDocument));
+                            foreach (var document in update.GetValue("multi", false).ToBoolean() ? targets.ToList() : targets.Take(1).ToList())
+                            {
+                                var before = document.DeepClone();
+                                foreach (var operation in operations)
+                                    foreach (var field in operation.Value.AsBsonDocument)
+                                        Set(document, field.Name, operation.Name == "$set" ? field.Value : Add(Get(document, field.Name), field.Value));
+                                matched++;
+                                if (!document.Equals(before)) modified++;
+                            }
+                        }
+                        return new BsonDocument { { "n", matched }, { "nModified", modified }, { "ok", 1 } };
                     case "endsessions":
                         return new BsonDocument("ok", 1);
                     default:
                         return new BsonDocument { { "ok", 0 }, { "errmsg", "no such command: '" + name + "'" }, { "code", 59 }, { "codeName", "CommandNotFound" } };
                 }
+            }
+            catch (Exception e)
+            {
+                return new BsonDocument { { "ok", 0 }, { "errmsg", e.Message }, { "code", 2 }, { "codeName", "BadValue" } };
+            }
+        }
+
+        private static BsonDocument Cursor(string database, string collection, IEnumerable<BsonDocument> documents)
+        {
+            return new BsonDocument
+            {
+                { "cursor", new BsonDocument { { "firstBatch", new BsonArray(documents) }, { "id", 0L }, { "ns", database + "." + collection } } },
+                { "ok", 1 }
+            };
+        }
+
+        // One aggregation stage, or one of find's options named as the stage it stands for.
+        private static IEnumerable<BsonDocument> Apply(IEnumerable<BsonDocument> documents, string stage, BsonValue argument)
+        {
+            switch (stage)
+            {
+                case "$match":
+                    return documents.Where(d => Matches(d, argument.AsBsonDocument));
+                case "$sort":
+                    return documents.OrderBy(d => d, Comparer<BsonDocument>.Create((a, b) => argument.AsBsonDocument
+                        .Select(s => s.Value.ToInt32() * Get(a, s.Name).CompareTo(Get(b, s.Name))).FirstOrDefault(c => c != 0)));
+                case "$skip":
+                    return documents.Skip(argument.ToInt32());
+                case "$limit":
+                    var limit = Math.Abs(argument.ToInt64());
+                    return limit == 0 ? documents : documents.Take((int)limit);
+                case "$project":
+                case "$projection":
+                    var projection = argument.AsBsonDocument;
+                    if (projection.Any(p => !p.Value.IsNumeric && !p.Value.IsBoolean))
+                        throw new NotSupportedException("projection of " + projection.First(p => !p.Value.IsNumeric && !p.Value.IsBoolean).Name);
+                    // Fields given 1 are kept, with _id unless it is given 0; else the fields given 0 are left out.
+                    var including = projection.Any(p => p.Name != "_id" && p.Value.ToBoolean());
+                    return documents.Select(d => new BsonDocument(d.Where(e =>
+                        projection.TryGetValue(e.Name, out var keep) ? keep.ToBoolean() : !including || e.Name == "_id")));
+                default:
+                    throw new NotSupportedException("stage " + stage);
             }
         }
 
@@ -161,6 +235,10 @@ namespace MongoStandIn
                 : o.Name == "$ne" ? !EqualOrContains(value, o.Value)
                 : o.Name == "$in" ? o.Value.AsBsonArray.Any(v => EqualOrContains(value, v))
                 : o.Name == "$all" ? o.Value.AsBsonArray.All(v => EqualOrContains(value, v))
+                : o.Name == "$gt" ? Compares(value, o.Value, c => c > 0)
+                : o.Name == "$gte" ? Compares(value, o.Value, c => c >= 0)
+                : o.Name == "$lt" ? Compares(value, o.Value, c => c < 0)
+                : o.Name == "$lte" ? Compares(value, o.Value, c => c <= 0)
                 : throw new NotSupportedException("operator " + o.Name));
         }
 
@@ -168,6 +246,33 @@ namespace MongoStandIn
         private static bool EqualOrContains(BsonValue value, BsonValue expected)
         {
             return value.CompareTo(expected) == 0 || value is BsonArray array && array.Any(v => v.CompareTo(expected) == 0);
+        }
+
+        // As in MongoDB, only values of one kind (numbers, strings, dates, ...) are compared; an array
+        // field matches when one of its values does.
+        private static bool Compares(BsonValue value, BsonValue bound, Func<int, bool> accept)
+        {
+            return (value.IsNumeric && bound.IsNumeric || value.BsonType == bound.BsonType) && accept(value.CompareTo(bound))
+                || value is BsonArray array && array.Any(v => Compares(v, bound, accept));
+        }
+
+        // $inc: a missing field takes the increment; the sum keeps the wider of the two number types.
+        private static BsonValue Add(BsonValue value, BsonValue increment)
+        {
+            if (value.IsBsonNull) return increment;
+            if (!value.IsNumeric || !increment.IsNumeric) throw new NotSupportedException("Cannot apply $inc to a value of non-numeric type");
+            if (value.IsDouble || increment.IsDouble) return value.ToDouble() + increment.ToDouble();
+            if (value.IsInt64 || increment.IsInt64) return value.ToInt64() + increment.ToInt64();
+            return value.ToInt32() + increment.ToInt32();
+        }
+
+        // $set: writes a dotted path, making the documents on the way that are missing.
+        private static void Set(BsonDocument document, string path, BsonValue value)
+        {
+            var names = path.Split('.');
+            foreach (var name in names.Take(names.Length - 1))
+                document = document.TryGetValue(name, out var inner) && inner is BsonDocument d ? d : (BsonDocument)(document[name] = new BsonDocument());
+            document[names.Last()] = value;
         }
 
         // Reads a dotted path; a missing field reads as null, as MongoDB matches it.
