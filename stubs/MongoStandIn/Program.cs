@@ -200,8 +200,8 @@ namespace MongoStandIn
                 case "$project":
                 case "$projection":
                     var projection = argument.AsBsonDocument;
-                    if (projection.Any(p => !p.Value.IsNumeric && !p.Value.IsBoolean))
-                        throw new NotSupportedException("projection of " + projection.First(p => !p.Value.IsNumeric && !p.Value.IsBoolean).Name);
+                    var unknown = projection.Where(p => !p.Value.IsNumeric && !p.Value.IsBoolean).Select(p => p.Name).FirstOrDefault();
+                    if (unknown != null) throw new NotSupportedException("projection of " + unknown);
                     // Fields given 1 are kept, with _id unless it is given 0; else the fields given 0 are left out.
                     var including = projection.Any(p => p.Name != "_id" && p.Value.ToBoolean());
                     return documents.Select(d => new BsonDocument(d.Where(e =>
