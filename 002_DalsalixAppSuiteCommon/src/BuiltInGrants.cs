@@ -72,7 +72,7 @@ namespace Dalsalix.AppSuite.Common
                 ServiceName = PlatformServices.PlatformDataService,
                 ControllerName = "DataDefinitionQuery",
                 ActionName = "GetEntityDefinationByName",
-                GrantedTo = new[] { BuiltInRoles.TenantManager, BuiltInRoles.TenantAdmin, BuiltInRoles.TenantAdmin}
+                GrantedTo = new[] { BuiltInRoles.TenantManager, BuiltInRoles.TenantAdmin, BuiltInRoles.DataAdmin}
             });
             grants.Add(new Grant
             {
