@@ -25,7 +25,7 @@ namespace Dalsalix.AppSuite.Common
                 var eventStore = container.GetInstance<IEventStore>();
                 return new CommandBus(configuration, siteToken, eventStore);
             }
-            return new CommandBus(null, null, null);
+            return new CommandBus(configuration, null, null);
         }
     }
 }
