@@ -28,6 +28,9 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
         /// see the name of the current call.
         /// </summary>
         private string entityName;
+        private bool isInsert;
+        private bool insertRuleAdded;
+        private bool updateRuleAdded;
         public BaseEntityValidator(IValidationRepository validationRepository, ITagBasedValidationEngine tagBasedValidationEngine, IECAPLogger ecapLogger, ISiteToken siteToken)
         {
             this.validationRepository = validationRepository;
@@ -56,11 +59,12 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
         public ValidationResult IsSatisfiedby(IEntity entity, String entityName, bool forInsert)
         {
             this.entityName = entityName;
+            this.isInsert = forInsert;
             // Insert requires that ItemId is not already stored; update requires that it exists
             // and the current user may change it.
-            if (forInsert)
+            if (forInsert && !insertRuleAdded)
                 MakeRuleforInsert();
-            else
+            else if (!forInsert && !updateRuleAdded)
                 MakeRuleforUpdate();
             var temp = Validate(entity);
             // Tag checks run only when the common rules pass, so the caller sees either common
@@ -83,7 +87,8 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
             
             // The item counts as existing whenever the repository returns a non-null item under
             // the current entityName.
-            DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.ItemId)), CascadeMode.StopOnFirstFailure), NotExist), "Item Id already exists");
+            DefaultValidatorOptions.When<IEntity, string>(DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.ItemId)), CascadeMode.StopOnFirstFailure), NotExist), "Item Id already exists"), u => isInsert);
+            insertRuleAdded = true;
         }
 
         private void MakeRuleforUpdate()
@@ -91,7 +96,8 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
             
             // One check covers both a missing item and a missing right, so both give the same
             // message.
-            DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.ItemId)), CascadeMode.StopOnFirstFailure), new Func<IEntity, string, bool>(ValidateItemIdForUpdate)), "Item doesn't exist or you don't have enough permission");           
+            DefaultValidatorOptions.When<IEntity, string>(DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.ItemId)), CascadeMode.StopOnFirstFailure), new Func<IEntity, string, bool>(ValidateItemIdForUpdate)), "Item doesn't exist or you don't have enough permission"), u => !isInsert);
+            updateRuleAdded = true;
         }
 
 
