@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using MongoDB.Bson;
@@ -58,9 +59,9 @@ namespace Dalsalix.AppSuite.Common
 
         public static string CreateAverageResponse(double result)
         {
-            // A culture with a comma decimal separator turns 2.5 into "2,5", which JArray.Parse
-            // would not read as one number.
-            var jsonStr = string.Format("[{{\"Average\":{0}}}]", result);
+            // The value is written with the invariant culture, so a comma decimal separator cannot
+            // turn 2.5 into "2,5", which JArray.Parse would not read as one number.
+            var jsonStr = string.Format("[{{\"Average\":{0}}}]", result.ToString(CultureInfo.InvariantCulture));
             return CreateDynamicJson(totalRecordCount: 1, resultJson: jsonStr);
         }
 
@@ -134,6 +135,11 @@ namespace Dalsalix.AppSuite.Common
                 index = resultJson.IndexOf(functionToBeRemoved, index);
                 while (index != -1)
                 {
+                    if (IsInsideJsonString(resultJson, index))
+                    {
+                        index = resultJson.IndexOf(functionToBeRemoved, index + 1);
+                        continue;
+                    }
                     // For each ISODate(...) occurrence, keeps the text before the name and the
                     // text inside the parentheses, dropping the name and both parentheses:
                     // ISODate("x") becomes "x".
@@ -150,6 +156,19 @@ namespace Dalsalix.AppSuite.Common
             }
             
             return parsedJSON.ToString();
+        }
+
+        private static bool IsInsideJsonString(string json, int position)
+        {
+            var inString = false;
+            for (var i = 0; i < position; i++)
+            {
+                if (inString && json[i] == '\\')
+                    i++;
+                else if (json[i] == '"')
+                    inString = !inString;
+            }
+            return inString;
         }
         #endregion
 
@@ -210,7 +229,7 @@ namespace Dalsalix.AppSuite.Common
                 // or null is returned when none matches.
                 if (item.Key.ToLower().Equals(field.ToLower()))
                 {
-                    return item.Value.ToString();
+                    return item.Value == null ? null : item.Value.ToString();
                 }
             }
             return null;
