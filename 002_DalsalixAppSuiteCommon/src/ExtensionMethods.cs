@@ -21,9 +21,9 @@ namespace Dalsalix.AppSuite.Common
         public static Dictionary<string, string> ToDictionary(this object myObj)
         {
             return myObj.GetType().GetProperties()
-                        .Select(pi => new { Name = pi.Name, Value = pi.GetValue(myObj, null).ToString() })
+                        .Select(pi => new { Name = pi.Name, Value = pi.GetValue(myObj, null)?.ToString() })
                         .Union(myObj.GetType().GetFields()
-                                .Select(fi => new { Name = fi.Name, Value = fi.GetValue(myObj).ToString() }))
+                                .Select(fi => new { Name = fi.Name, Value = fi.GetValue(myObj)?.ToString() }))
                         .ToDictionary(ks => ks.Name, vs => vs.Value);
         }
 
