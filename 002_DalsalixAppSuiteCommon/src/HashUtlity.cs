@@ -18,7 +18,7 @@ namespace Dalsalix.AppSuite.Common
         {
             var query = Newtonsoft.Json.JsonConvert.SerializeObject(input, Newtonsoft.Json.Formatting.None);
             System.Security.Cryptography.MD5 hash = System.Security.Cryptography.MD5.Create();
-            byte[] dataHashed = hash.ComputeHash(System.Text.Encoding.Default.GetBytes(query));
+            byte[] dataHashed = hash.ComputeHash(System.Text.Encoding.UTF8.GetBytes(query));
             return System.Text.Encoding.Unicode.GetString(dataHashed);
         }
 
