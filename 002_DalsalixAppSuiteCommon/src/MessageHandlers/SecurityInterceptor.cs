@@ -72,6 +72,10 @@ namespace Dalsalix.AppSuite.Common.MessageHandlers
             var query = new HasAccessQuery { ActionName = action, ControllerName = controller, 
                                              ServiceName = this.serviceName , EntityName=(entityObject.EntityName!=null?entityObject.EntityName:string.Empty) };
             
+            if (request.Headers.Referrer == null)
+            {
+                return request.CreateResponse(HttpStatusCode.Unauthorized, string.Empty);
+            }
             var refererDomainName = request.Headers.Referrer.DnsSafeHost;
             var siteToken = PlatFormCookie.GetSiteToken(request, refererDomainName);
             if (siteToken == null)
@@ -126,6 +130,10 @@ namespace Dalsalix.AppSuite.Common.MessageHandlers
 
             try
             {
+                if (string.IsNullOrWhiteSpace(requestBody))
+                {
+                    return new EntityObject();
+                }
                 var entity = JsonConvert.DeserializeObject<EntityObject>(requestBody);
                 return entity;
             }
