@@ -10,21 +10,30 @@ namespace Dalsalix.AppSuite.Common
     {
         public async void WriteToStream(string filePath, Stream outputStream, HttpContent content, TransportContext context)
         {
-            var buffer = new byte[0x10000];
-
-            using (var fileStream = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
+            try
             {
-                var totalFileLength =(int) fileStream.Length;
-                var bytesRead = 1;
+                var buffer = new byte[0x10000];
 
-                while (totalFileLength > 0 && bytesRead > 0)
+                using (var fileStream = File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
-                    bytesRead = fileStream.Read(buffer, 0, System.Math.Min(totalFileLength, buffer.Length));
-                    await outputStream.WriteAsync(buffer, 0, bytesRead);
-                    totalFileLength = totalFileLength - bytesRead;
+                    var totalFileLength =(int) fileStream.Length;
+                    var bytesRead = 1;
+
+                    while (totalFileLength > 0 && bytesRead > 0)
+                    {
+                        bytesRead = fileStream.Read(buffer, 0, System.Math.Min(totalFileLength, buffer.Length));
+                        await outputStream.WriteAsync(buffer, 0, bytesRead);
+                        totalFileLength = totalFileLength - bytesRead;
+                    }
                 }
             }
-            outputStream.Close();
+            catch (IOException)
+            {
+            }
+            finally
+            {
+                outputStream.Close();
+            }
         }
     }
 }
