@@ -152,13 +152,14 @@ namespace Dalsalix.AppSuite.Common
 
                     else
                     {
-                        result.Changes = JsonConvert.DeserializeObject<Dictionary<string, object>>(jsonString);
+                        result.Changes = JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(jsonString)[counter - 1];
                         var unknownProperty =
                             result.Changes.Keys.Except(
                                 primaryEntityDefination.DataItems.Select(di => di.DataItemName)).Any();
                         if (unknownProperty)
                         {
                             result.ErrorMessages.Add(string.Format("Entity {0} contains one or more properties which is not defined by the primary entity", counter));
+                            moreResults.Add(result);
                             return moreResults;
                         }
 
