@@ -7,6 +7,10 @@ namespace Dalsalix.AppSuite.Common
         public QueryCache(Type queryType, Type responseType, object query, object response, string tenantID)
         {
             this.QueryKey = HashUtlity.GetHash(query);
+            this.QueryType = queryType;
+            this.ResponseType = responseType;
+            this.Query = query;
+            this.Response = response;
         }
         public Object Query { get; set; }
         public string QueryKey { get; set; }
