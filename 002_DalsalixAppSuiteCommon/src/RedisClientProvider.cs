@@ -15,25 +15,31 @@ namespace Dalsalix.AppSuite.Common
         public const string SESSION_STORAGE = "SESSION_STORAGE";
 
         /// <summary>
-        /// Lazy's default mode runs Connect once across threads. If it throws, the same exception
-        /// is cached and rethrown on every later access.
+        /// Lazy's default mode runs Connect once across threads. AbortOnConnectFail is off, so a
+        /// server that is down at first does not throw here; the multiplexer keeps reconnecting.
         /// </summary>
         private static readonly Lazy<ConnectionMultiplexer> mailStorageConnectionMultiplexer = new Lazy<ConnectionMultiplexer>(() =>
         {
             string connectionString = GlobalConfigs.AppSettings.MailStorageConnectionString;
-            return ConnectionMultiplexer.Connect(connectionString);
+            ConfigurationOptions options = ConfigurationOptions.Parse(connectionString);
+            options.AbortOnConnectFail = false;
+            return ConnectionMultiplexer.Connect(options);
         });
 
         private static readonly Lazy<ConnectionMultiplexer> sessionStorageConnectionMultiplexer = new Lazy<ConnectionMultiplexer>(() =>
         {
             string connectionString = GlobalConfigs.AppSettings.SessionStorageConnectionString;
-            return ConnectionMultiplexer.Connect(connectionString);
+            ConfigurationOptions options = ConfigurationOptions.Parse(connectionString);
+            options.AbortOnConnectFail = false;
+            return ConnectionMultiplexer.Connect(options);
 
         });
         private static readonly Lazy<ConnectionMultiplexer> keyStorageConnectionMultiplexer = new Lazy<ConnectionMultiplexer>(() =>
         {
             string connectionString = GlobalConfigs.AppSettings.KeyStorageConnectionString;
-            return ConnectionMultiplexer.Connect(connectionString);
+            ConfigurationOptions options = ConfigurationOptions.Parse(connectionString);
+            options.AbortOnConnectFail = false;
+            return ConnectionMultiplexer.Connect(options);
 
         });
 
