@@ -49,8 +49,8 @@ namespace Dalsalix.AppSuite.Common
         }
 
         /// <summary>
-        /// Only characters at even positions contribute, each weighted by a growing power of 37.
-        /// For example, "abc" gives 97*1 + 99*37 = 3760. The ulong arithmetic wraps on overflow
+        /// Every character contributes, each weighted by a growing power of 37.
+        /// For example, "abc" gives 97*1 + 98*37 + 99*1369 = 139254. The ulong arithmetic wraps on overflow
         /// instead of throwing, unless the build checks arithmetic.
         /// </summary>
         private static ulong CalculateHash(string read)
@@ -63,7 +63,7 @@ namespace Dalsalix.AppSuite.Common
             {
                 hashedValue += ((ulong)read[i]) * multiplier;
                 multiplier *= 37;
-                i += 2;
+                i += 1;
             }
 
             return hashedValue;
