@@ -63,7 +63,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
                     .Must(ContainPostOrCommentTag)
                     .WithMessage("Post is not found or post is not created by the refered person or post doesn't contain \"Comment\" tag");
 
-                // Rejects a duplicate only when a connection with the "Like-Owner" tag already
+                // Rejects a duplicate only when a connection with the "Comment-Owner" tag already
                 // joins the same two entities; links with other tags do not count.
                 RuleFor(model => ((Connection)model).ParentEntityID)
                     .Cascade(CascadeMode.StopOnFirstFailure)
@@ -99,7 +99,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         private bool NotBeConnected(IEntity arg1, string arg2)
         {
             var connection = arg1 as Connection;
-            return !validationRepository.IsConnectionWithTagsExists(connection.ParentEntityName, connection.ParentEntityID, connection.ChildEntityName, connection.ChildEntityID, new[] { "Like-Owner" });
+            return !validationRepository.IsConnectionWithTagsExists(connection.ParentEntityName, connection.ParentEntityID, connection.ChildEntityName, connection.ChildEntityID, new[] { "Comment-Owner" });
         }
         private bool BeLoggedIn(IEntity arg1, string arg)
         {
