@@ -78,9 +78,8 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         private bool BeLoggedIn(IEntity arg1, string arg)
         {
             var connection = arg1 as Connection;
-            // Equals is case- and culture-sensitive, and a null ParentEntityID throws instead of
-            // failing the rule.
-            if (connection != null && connection.ParentEntityID.Equals(siteToken.UserId))
+            // Equals is case- and culture-sensitive, and a null ParentEntityID fails the rule.
+            if (connection != null && connection.ParentEntityID != null && connection.ParentEntityID.Equals(siteToken.UserId))
             {
                 return true;
             }
