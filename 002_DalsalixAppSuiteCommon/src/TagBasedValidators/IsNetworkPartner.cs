@@ -45,9 +45,8 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         {
             NetworkPartner networkpartner = arg1 as NetworkPartner;
            NetworkPartner networkpartnerInDB = (NetworkPartner)validationRepository.GetFullItemById(networkpartner.ItemId, "NetworkPartner", typeof(NetworkPartner));
-            // Assumes the stored record exists; a null result from the repository throws here
-            // instead of producing a validation error.
-            return networkpartnerInDB.TotalProductionInCHF == arg;
+            // A missing stored record fails the rule and yields a validation error.
+            return networkpartnerInDB != null && networkpartnerInDB.TotalProductionInCHF == arg;
         }
         /// <summary>
         /// Passes only when the incoming customer count equals the stored count, e.g. 12 stored and
@@ -57,7 +56,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         {
             NetworkPartner networkpartner = arg1 as NetworkPartner;
             NetworkPartner networkpartnerInDB = (NetworkPartner)validationRepository.GetFullItemById(networkpartner.ItemId, "NetworkPartner", typeof(NetworkPartner));
-            return networkpartnerInDB.NumberOfCustomers == arg;
+            return networkpartnerInDB != null && networkpartnerInDB.NumberOfCustomers == arg;
         }
         private bool IsLogoValid(string arg)
         {
