@@ -47,6 +47,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
             {
                 this.RuleFor(model => ((Connection)model).ChildEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(this.IsLoginUser).WithMessage("You are not LoggedIn user");
                 this.RuleFor(model => (Connection)model).Cascade(CascadeMode.StopOnFirstFailure).Must(this.PRIVALIOWorkflowExist).WithMessage("There is no PRIVALIOWorkflow for this parent id");
+                this.RuleFor(model => (Connection)model).Cascade(CascadeMode.StopOnFirstFailure).Must(this.WorkflowPathDefinedExist).WithMessage("There is no WorkflowPathDefined for this child id");
                 this.RuleFor(model => ((Connection)model).ParentEntityID).Cascade(CascadeMode.StopOnFirstFailure).Must(this.NotBeConnected).WithMessage("Connection already exists");
             });
         }
