@@ -87,14 +87,14 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators.Template
         }
 
         /// <summary>
-        /// Equals is called on ParentEntityID, so a null ParentEntityID throws instead of failing;
+        /// A null ParentEntityID fails;
         /// a null UserId simply fails.
         /// </summary>
         private bool BeLoggedIn(IEntity arg1, string arg)
         {
             var connection = arg1 as Connection;
 
-            return connection != null && connection.ParentEntityID.Equals(this.siteToken.UserId);
+            return connection != null && connection.ParentEntityID != null && connection.ParentEntityID.Equals(this.siteToken.UserId);
         }
 
         /// <summary>
