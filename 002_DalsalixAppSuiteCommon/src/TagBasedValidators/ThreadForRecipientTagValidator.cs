@@ -47,7 +47,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 
             // Both the recipient Person and the owning SupportTicket must have been created by the
             // current site user. Either mismatch fails the rule with "Post Must exist".
-            return msgReceiver.CreatedBy.Equals(siteToken.UserId) && ticketCreator.Equals(siteToken.UserId);
+            return msgReceiver != null && msgReceiver.CreatedBy.Equals(siteToken.UserId) && ticketCreator.Equals(siteToken.UserId);
         }
 
         public override ValidationResult IsSatisfiedby(IEntity entity)
