@@ -124,7 +124,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities.Security
         {
             return new User
             {
-                Active = true,
+                Active = active,
                 CreateDate = createDate,
                 CreatedBy = createBy,
                 DisplayName = displayName,
