@@ -128,7 +128,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
         public static User Create(string itemId, string userName, string password, string defaultPassword, string displayName, string phoneNumber, string email, bool active, bool emailVarified, string platform, string profileImageUrl, string createBy, string lastUpdatedBy, string tenantId, DateTime createDate, DateTime lastUpdateDate, bool userSignup)
         {
             User user = new User();
-            user.Active = true;
+            user.Active = active;
             user.CreateDate = createDate;
             user.CreatedBy = createBy;
             user.DisplayName = displayName;
