@@ -82,7 +82,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         private bool BeLoggedIn(IEntity arg1, string arg)
         {
             var connection = arg1 as Connection;
-            return connection != null && connection.ParentEntityID.Equals(this.siteToken.UserId);
+            return connection != null && connection.ParentEntityID != null && connection.ParentEntityID.Equals(this.siteToken.UserId);
         }
         /// <summary>
         /// This passes only when a "File" parent is linked to the business file under the
