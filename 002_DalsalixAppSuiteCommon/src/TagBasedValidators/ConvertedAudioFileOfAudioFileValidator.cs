@@ -62,7 +62,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         private bool NotBeConnected(IEntity arg1, string arg2)
         {
             Connection conn = (Connection)arg1 as Connection;
-            var tags = new string[] { "Business-File-Of-File" };
+            var tags = new string[] { "Conv-Audio-File-Of-Audio-File" };
             return !this.validationRepository.IsConnectionWithTagsExists(conn.ParentEntityName, conn.ParentEntityID, conn.ChildEntityName, conn.ChildEntityID, tags);
         }
 

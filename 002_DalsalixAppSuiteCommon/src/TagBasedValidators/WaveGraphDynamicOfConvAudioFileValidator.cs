@@ -84,9 +84,9 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
         {
             var connection = arg1 as Connection;
             // A link counts as existing only when it matches both ends and carries the
-            // "Business-File-Of-File" tag; links with other tags do not block.
+            // "WG-Dynamic-Of-Conv-Audio-File" tag; links with other tags do not block.
             return !validationRepository.IsConnectionWithTagsExists(connection.ParentEntityName, connection.ParentEntityID,
-                connection.ChildEntityName, connection.ChildEntityID, new[] { "Business-File-Of-File" });
+                connection.ChildEntityName, connection.ChildEntityID, new[] { "WG-Dynamic-Of-Conv-Audio-File" });
         }
 
 
