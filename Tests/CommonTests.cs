@@ -127,6 +127,7 @@ namespace Dalsalix.AppSuite.Tests
         [InlineData("StorageService", "GetDirectory", "storagequery", "Nobody", true)]
         [InlineData("TenantManager", "CreateSite", "SiteManagerCommand", "TenantAdmin", true)]
         [InlineData("TenantManager", "CreateSite", "SiteManagerCommand", "AppUser", false)]
+        [InlineData("PlatformDataService", "GetEntityDefinationByName", "DataDefinitionQuery", "DataAdmin", true)]
         [InlineData("TenantManager", "DeleteSite", "SiteManagerCommand", "TenantAdmin", false)]
         public void BuiltInGrantsAllowGrantedRolesAndAnonymousActions(string service, string action, string controller, string role, bool granted)
         {
@@ -210,6 +211,17 @@ namespace Dalsalix.AppSuite.Tests
             Assert.Null(country.CreatedBy);
             Assert.Equal(default(DateTime), country.CreateDate);
             Assert.Equal(new[] { "ItemId", "Capital" }, result.Changes.Keys);
+        }
+
+        [Fact]
+        public void ListUpdateKeepsEachEntitysChangesAndStopsAtAnUnknownProperty()
+        {
+            var results = builder.ParseJsonToPrimaryEntityList("Country", "[{\"ItemId\":\"c1\",\"Capital\":\"Santiago\"},{\"ItemId\":\"c2\",\"Nmae\":\"x\"}]", "bob", "t1");
+            Assert.Equal(2, results.Count);
+            Assert.True(results[0].Success);
+            Assert.Equal("Santiago", results[0].Changes["Capital"]);
+            Assert.False(results[1].Success);
+            Assert.StartsWith("Entity 2 contains", Assert.Single(results[1].ErrorMessages));
         }
 
         [Theory]

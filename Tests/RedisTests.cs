@@ -16,7 +16,10 @@ namespace Dalsalix.AppSuite.Tests
         public void SessionsStartExpireAndAreAbandonedOneByOneOrAllTogether()
         {
             var session = new Session(RedisClientProvider.GetRedisClient(RedisClientProvider.SESSION_STORAGE));
-            string user = NewKey(), first = NewKey(), second = NewKey(), third = NewKey(), shortLived = NewKey();
+            string user = NewKey(), first = NewKey(), second = NewKey(), third = NewKey(), shortLived = NewKey(), othersSession = NewKey();
+            // "tenant-1" + other differs from "tenant-1" + user at one odd position only
+            var other = user.Substring(0, 1) + (user[1] == 'a' ? 'b' : 'a') + user.Substring(2);
+            session.StartNew("tenant-1", other, othersSession, 60);
             session.StartNew("tenant-1", user, first, 60);
             session.StartNew("tenant-1", user, second, 60);
             session.StartNew("tenant-1", user, third, 60);
@@ -33,6 +36,7 @@ namespace Dalsalix.AppSuite.Tests
             session.AbandonAll("tenant-1", user);
             Assert.True(session.IsExpired(second));
             Assert.True(session.IsExpired(third));
+            Assert.False(session.IsExpired(othersSession));
         }
 
         [Fact]

@@ -130,6 +130,9 @@ namespace Dalsalix.AppSuite.Tests
                 var content = new PushStreamContent((stream, httpContent, context) =>
                     new NtfsStorageStream().WriteToStream(path, stream, httpContent, context));
                 Assert.Equal(bytes, content.ReadAsByteArrayAsync().Result);
+                var missing = new PushStreamContent((stream, httpContent, context) =>
+                    new NtfsStorageStream().WriteToStream(path + ".missing", stream, httpContent, context));
+                Assert.Empty(missing.ReadAsByteArrayAsync().Result);
             }
             finally
             {
