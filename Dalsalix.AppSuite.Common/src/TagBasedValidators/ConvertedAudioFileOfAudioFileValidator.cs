@@ -47,28 +47,28 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 
         private bool UploadedAudioFileExists(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             File file = (File)this.validationRepository.GetFullItemById(conn.ParentEntityID, "File", typeof(File));
             return file != null && file.Tags.Contains("File") && file.Tags.Contains("Is-An-Audio");
         }
 
         private bool ConvertedAudioFileExists(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             File file = (File)this.validationRepository.GetFullItemById(conn.ChildEntityID, "File", typeof(File));
             return file != null && file.Tags.Contains("File") && file.Tags.Contains("Is-An-Audio");
         }
 
         private bool NotBeConnected(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             var tags = new string[] { "Conv-Audio-File-Of-Audio-File" };
             return !this.validationRepository.IsConnectionWithTagsExists(conn.ParentEntityName, conn.ParentEntityID, conn.ChildEntityName, conn.ChildEntityID, tags);
         }
 
         private bool CreatedByLoggedInUser(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             File file = (File)this.validationRepository.GetFullItemById(conn.ParentEntityID, "File", typeof(File));
             File file2 = (File)this.validationRepository.GetFullItemById(conn.ChildEntityID, "File", typeof(File));
             return (file != null && file.CreatedBy == this.siteToken.UserId && file2 != null && file2.CreatedBy == this.siteToken.UserId);

@@ -50,14 +50,14 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 
         private bool Personexist(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             Person person = (Person)this.validationRepository.GetFullItemById(conn.ParentEntityID, "Person", typeof(Person));
             return person != null;
         }
 
         private bool FileExist(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             File file = (File)this.validationRepository.GetFullItemById(conn.ChildEntityID, "File", typeof(File));
             return file != null;
         }

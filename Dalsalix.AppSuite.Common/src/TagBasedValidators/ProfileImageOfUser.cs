@@ -49,7 +49,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 
         private bool FileExist(IEntity arg1, string arg2)
         {
-            Connection conn = (Connection)arg1 as Connection;
+            Connection conn = (Connection)arg1;
             File file = (File)this.validationRepository.GetFullItemById(conn.ChildEntityID, "File", typeof(File));
             return file != null;
         }
