@@ -39,7 +39,7 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
             this.siteToken = siteToken;
             // Whitespace-only language fails as well as null or empty, because NotBeEmpty uses
             // IsNullOrWhiteSpace.
-            DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.Language)), CascadeMode.StopOnFirstFailure), NotBeEmpty), "Language field should not be empty");
+            RuleFor(u => u.Language).Cascade(CascadeMode.StopOnFirstFailure).Must(NotBeEmpty).WithMessage("Language field should not be empty");
             try
             {
                 // Any exception while registering the tag collection rule is swallowed, so
@@ -66,10 +66,10 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
                 MakeRuleforInsert();
             else if (!forInsert && !updateRuleAdded)
                 MakeRuleforUpdate();
-            var temp = Validate(entity);
+            var result = Validate(entity);
             // Tag checks run only when the common rules pass, so the caller sees either common
             // errors or tag errors, never both.
-            if (!temp.IsValid)return temp;
+            if (!result.IsValid)return result;
             return tagBasedValidationEngine.ValidateByTags(entity);
         }
 
@@ -87,7 +87,7 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
             
             // The item counts as existing whenever the repository returns a non-null item under
             // the current entityName.
-            DefaultValidatorOptions.When<IEntity, string>(DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.ItemId)), CascadeMode.StopOnFirstFailure), NotExist), "Item Id already exists"), u => isInsert);
+            RuleFor(u => u.ItemId).Cascade(CascadeMode.StopOnFirstFailure).Must(NotExist).WithMessage("Item Id already exists").When(u => isInsert);
             insertRuleAdded = true;
         }
 
@@ -96,7 +96,7 @@ namespace Dalsalix.AppSuite.Common.CommonValidators
             
             // One check covers both a missing item and a missing right, so both give the same
             // message.
-            DefaultValidatorOptions.When<IEntity, string>(DefaultValidatorOptions.WithMessage<IEntity, string>(DefaultValidatorExtensions.Must<IEntity, string>(DefaultValidatorOptions.Cascade<IEntity, string>(RuleFor<string>((u => u.ItemId)), CascadeMode.StopOnFirstFailure), new Func<IEntity, string, bool>(ValidateItemIdForUpdate)), "Item doesn't exist or you don't have enough permission"), u => !isInsert);
+            RuleFor(u => u.ItemId).Cascade(CascadeMode.StopOnFirstFailure).Must(ValidateItemIdForUpdate).WithMessage("Item doesn't exist or you don't have enough permission").When(u => !isInsert);
             updateRuleAdded = true;
         }
 

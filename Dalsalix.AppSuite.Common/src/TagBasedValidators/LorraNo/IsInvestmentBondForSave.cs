@@ -22,7 +22,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators.LorraNo
             this.ecapLogger = ecapLogger;
             this.validationRepository = validationRepository;
             this.When(model => model.GetType() == typeof(InvestmentBond),
-                () => DefaultValidatorOptions.WithMessage((IRuleBuilderOptions<IEntity, string>)DefaultValidatorOptions.Cascade(this.RuleFor(model => ((InvestmentBond)model).ItemId), CascadeMode.StopOnFirstFailure).Must(this.HasItemId), "BONDS.VALIDATORS.ITEM_ID"));
+                () => this.RuleFor(model => ((InvestmentBond)model).ItemId).Cascade(CascadeMode.StopOnFirstFailure).Must(this.HasItemId).WithMessage("BONDS.VALIDATORS.ITEM_ID"));
         }
 
         private bool HasItemId(string itemId) => !string.IsNullOrWhiteSpace(itemId);

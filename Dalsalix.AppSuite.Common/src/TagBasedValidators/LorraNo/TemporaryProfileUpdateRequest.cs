@@ -20,7 +20,7 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators.LorraNo
             this.ecapLogger = ecapLogger;
             this.validationRepository = validationRepository;
             this.When(model => model.GetType() == typeof(Person),
-                () => DefaultValidatorOptions.WithMessage((IRuleBuilderOptions<IEntity, Person>)DefaultValidatorOptions.Cascade(this.RuleFor(model => ((Person)model)), CascadeMode.StopOnFirstFailure).Must(this.FakeTrue), "Not a temporary profile")
+                () => this.RuleFor(model => ((Person)model)).Cascade(CascadeMode.StopOnFirstFailure).Must(this.FakeTrue).WithMessage("Not a temporary profile")
             );
         }
 
