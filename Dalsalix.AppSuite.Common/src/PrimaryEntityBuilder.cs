@@ -126,6 +126,7 @@ namespace Dalsalix.AppSuite.Common
                 var constructedListType = listType.MakeGenericType(primaryEntityType);
 
                 var entities = JsonConvert.DeserializeObject(jsonString, constructedListType);
+                var changes = forInsert ? null : JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(jsonString);
                 var counter = 0;
                 foreach (var item in ((System.Collections.IEnumerable)entities))
                 {
@@ -152,7 +153,7 @@ namespace Dalsalix.AppSuite.Common
 
                     else
                     {
-                        result.Changes = JsonConvert.DeserializeObject<List<Dictionary<string, object>>>(jsonString)[counter - 1];
+                        result.Changes = changes[counter - 1];
                         var unknownProperty =
                             result.Changes.Keys.Except(
                                 primaryEntityDefination.DataItems.Select(di => di.DataItemName)).Any();
