@@ -20,28 +20,26 @@ namespace Dalsalix.AppSuite.Common
         /// </summary>
         private static readonly Lazy<ConnectionMultiplexer> mailStorageConnectionMultiplexer = new Lazy<ConnectionMultiplexer>(() =>
         {
-            string connectionString = GlobalConfigs.AppSettings.MailStorageConnectionString;
-            ConfigurationOptions options = ConfigurationOptions.Parse(connectionString);
-            options.AbortOnConnectFail = false;
-            return ConnectionMultiplexer.Connect(options);
+            return Connect(GlobalConfigs.AppSettings.MailStorageConnectionString);
         });
 
         private static readonly Lazy<ConnectionMultiplexer> sessionStorageConnectionMultiplexer = new Lazy<ConnectionMultiplexer>(() =>
         {
-            string connectionString = GlobalConfigs.AppSettings.SessionStorageConnectionString;
-            ConfigurationOptions options = ConfigurationOptions.Parse(connectionString);
-            options.AbortOnConnectFail = false;
-            return ConnectionMultiplexer.Connect(options);
+            return Connect(GlobalConfigs.AppSettings.SessionStorageConnectionString);
 
         });
         private static readonly Lazy<ConnectionMultiplexer> keyStorageConnectionMultiplexer = new Lazy<ConnectionMultiplexer>(() =>
         {
-            string connectionString = GlobalConfigs.AppSettings.KeyStorageConnectionString;
+            return Connect(GlobalConfigs.AppSettings.KeyStorageConnectionString);
+
+        });
+
+        private static ConnectionMultiplexer Connect(string connectionString)
+        {
             ConfigurationOptions options = ConfigurationOptions.Parse(connectionString);
             options.AbortOnConnectFail = false;
             return ConnectionMultiplexer.Connect(options);
-
-        });
+        }
 
         /// <summary>
         /// Matching is exact and case-sensitive. Any other purpose, including null, returns null
