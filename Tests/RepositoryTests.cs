@@ -146,6 +146,8 @@ namespace Dalsalix.AppSuite.Tests
         [InlineData("conn-1", "Comment-Of-Post", "post-1", "comment-2", true, "Item Id already exists")]
         [InlineData("conn-2", "Comment-Of-Post", "post-1", "comment-1", false, "Item doesn't exist or you don't have enough permission")]
         [InlineData("conn-1", "Comment-Of-Post", "post-1", "comment-1", false, "Connection already exists")]
+        [InlineData("new-6", "Is-A-SocialShareContent", "post-1", "comment-2", true, "You can not share it")]
+        [InlineData("new-7", "Is-A-SocialShareContent", "comment-1", "comment-2", true, null)]
         public void ValidatesConnectionsByTheirTagsAgainstStoredEntities(string itemId, string tag, string parentId, string childId, bool forInsert, string error)
         {
             var names = tag == "Person-For-User" ? new[] { "User", "Person" } : new[] { "Post", "Post" };

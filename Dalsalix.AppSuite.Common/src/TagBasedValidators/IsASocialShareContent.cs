@@ -39,7 +39,8 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
 
         private bool SocialShareContentIsCreatedByLoginUser(IEntity arg1, string arg2)
         {
-            if (this.siteToken.UserId != null)
+            var content = this.validationRepository.GetItemById(arg2, ((Connection)arg1).ParentEntityName);
+            if (this.siteToken.UserId != null && content != null && content.CreatedBy == this.siteToken.UserId)
                 return true;
             return false;
         }
