@@ -148,6 +148,8 @@ namespace Dalsalix.AppSuite.Tests
         [InlineData("conn-1", "Comment-Of-Post", "post-1", "comment-1", false, "Connection already exists")]
         [InlineData("new-6", "Is-A-SocialShareContent", "post-1", "comment-2", true, "You can not share it")]
         [InlineData("new-7", "Is-A-SocialShareContent", "comment-1", "comment-2", true, null)]
+        [InlineData("new-8", "SupportingDocument-Of-PRIVALIOWorkflow", "post-1", "no-document", true, "There is no entry for this child id")]
+        [InlineData("new-9", "File-Of-SupportingDocument", "post-1", "no-file", true, "There is no file for this child id")]
         public void ValidatesConnectionsByTheirTagsAgainstStoredEntities(string itemId, string tag, string parentId, string childId, bool forInsert, string error)
         {
             var names = tag == "Person-For-User" ? new[] { "User", "Person" } : new[] { "Post", "Post" };

@@ -11,7 +11,7 @@ using System.Reflection;
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
     /// <summary>
-    /// For SupportingDocument records, checks that a user is signed in and runs a file-existence
+    /// For Connection records, checks that a user is signed in and runs a file-existence
     /// rule.
     /// </summary>
     public class FileOfSupportingDocument : IFileOfSupportingDocument
@@ -26,11 +26,11 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
             this.ecapLogger = ecapLogger;
             this.siteToken = siteToken;
 
-            // The type test is exact, so subclasses of SupportingDocument skip both rules.
-            When(model => model.GetType() == typeof(SupportingDocument), () =>
+            // The type test is exact, so subclasses of Connection skip both rules.
+            When(model => model.GetType() == typeof(Connection), () =>
             {
-                // Option only gives the rule a property to attach to. The check ignores its value.
-                RuleFor(model => ((SupportingDocument)model).Option)
+                // ChildEntityID only gives the rule a property to attach to. The check ignores its value.
+                RuleFor(model => ((Connection)model).ChildEntityID)
                     .Cascade(CascadeMode.StopOnFirstFailure)
                     .Must(IsLoginUser).WithMessage("You are not LoggedIn user");
 

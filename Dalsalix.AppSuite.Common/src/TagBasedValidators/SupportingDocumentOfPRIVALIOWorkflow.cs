@@ -9,7 +9,7 @@ using FluentValidation.Results;
 namespace Dalsalix.AppSuite.Common.TagBasedValidators
 {
     /// <summary>
-    /// Tag validator that applies to SupportingDocument records. It checks the signed-in user and
+    /// Tag validator that applies to Connection records. It checks the signed-in user and
     /// looks up a SupportingDocument by child id.
     /// </summary>
     public class SupportingDocumentOfPRIVALIOWorkflow : ISupportingDocumentOfPRIVALIOWorkflow
@@ -23,11 +23,11 @@ namespace Dalsalix.AppSuite.Common.TagBasedValidators
             this.validationRepository = validationRepository;
             this.ecapLogger = ecapLogger;
             this.siteToken = siteToken;
-            // The type match is exact, so derived types of SupportingDocument skip every rule.
-            When(model => model.GetType() == typeof(SupportingDocument), () =>
+            // The type match is exact, so derived types of Connection skip every rule.
+            When(model => model.GetType() == typeof(Connection), () =>
             {
-                // Option is only the anchor for the login rule. Its value is not checked.
-                RuleFor(model => ((SupportingDocument)model).Option)
+                // ChildEntityID is only the anchor for the login rule. Its value is not checked.
+                RuleFor(model => ((Connection)model).ChildEntityID)
                 .Cascade(CascadeMode.StopOnFirstFailure)
                 .Must((model, ProductInElement, context) => IsLoginUser(model, ProductInElement))
                 .WithMessage("You are not LoggedIn user");
